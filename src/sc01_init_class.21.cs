@@ -5,13 +5,10 @@ using UnityEngine;
 /// wide. Later writes overwrite earlier ones, so the order of the blocks below decides the final
 /// map.
 /// </summary>
-public class sc01_init_class : MonoBehaviour {
-	private sc01_control_class Pcntr;
+public partial class sc01_init_class : MonoBehaviour {
 
 
 
-	int i;
-	public int[] camera_direction;
 
 	/// <summary>
 	/// Sets up level 17. It writes only to Pcntr's grids and fields and to camera_direction. Cells

@@ -5,12 +5,11 @@ using UnityEngine;
 /// Builds the quest boards by writing cell codes straight into the shared arrays of the
 /// sc01_control_class held in Pcntr, so each method must run after Pcntr is set.
 /// </summary>
-public class sc01_init_class : MonoBehaviour {
+public partial class sc01_init_class : MonoBehaviour {
 
 	
 	//---------------------------------
 	//---------------------------------
-	sc01_control_class Pcntr;
 
 
 	
@@ -19,14 +18,11 @@ public class sc01_init_class : MonoBehaviour {
 	//==========================
 	//==========================
 	
-	int i;
 	
-	public int[] camera_direction;
 	//==========================
 	//==========================
 		
 	
-	int pos;
 	
 
 //==================================================================================

@@ -2,15 +2,11 @@ using UnityEngine;
 using UnityEngine.SceneManagement;
 using UnityEngine.UI;
 
-public class sc01_init_class : MonoBehaviour {	
+public partial class sc01_init_class : MonoBehaviour {	
 	
-	private sc01_control_class Pcntr;	
 	
-	private int i;	
 	
-	public int[] camera_direction;	
 	
-	private int pos;
 	
 	
 	public void sc01_init_level_06() {
