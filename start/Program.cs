@@ -23,7 +23,10 @@ public static class Program
     }
 
     /// <summary>The scenes by name; each is made from the arguments after its name.</summary>
-    public static readonly Dictionary<string, Func<string[], IScene>> Scenes = new Dictionary<string, Func<string[], IScene>>();
+    public static readonly Dictionary<string, Func<string[], IScene>> Scenes = new Dictionary<string, Func<string[], IScene>>
+    {
+        { "sc01", a => Sc01Scene.FromArgs(a) },
+    };
 
     /// <summary>One command a line; after each, frames run and the screen is printed.</summary>
     public static int Run(IScene scene, System.IO.TextReader input, System.IO.TextWriter output)
