@@ -64,7 +64,7 @@ public class sc01_object_generator : MonoBehaviour {
     {
         F_sovpadenie = 1;
         
-        // Each pass clears num_mas_equal and rescans. The scan covers cells 0-6, 9-15, ... 54-60:
+        // Each pass clears num_mas_equal, rescans and recolours what it found. The scan covers cells 0-6, 9-15, ... 54-60:
         // seven rows of seven starting cells, nine apart.
         while (F_sovpadenie == 1)
         {
@@ -77,6 +77,8 @@ public class sc01_object_generator : MonoBehaviour {
             for (int i = 36; i <= 42; i++) { sc01m3_controlI(i); }
             for (int i = 45; i <= 51; i++) { sc01m3_controlI(i); }
             for (int i = 54; i <= 60; i++) { sc01m3_controlI(i); }
+            // найденным клеткам - новый случайный цвет, иначе следующий проход найдёт то же самое
+            for (int i = 0; i < Pcntr.num_mas_equal; i++) { Pcntr.Buf_Index[Pcntr.Buf_Equal[i]] = Random.Range(1, Pcntr.num_random_colors); }
         }
     }
 

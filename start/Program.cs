@@ -18,7 +18,13 @@ public static class Program
             Console.Error.WriteLine("unknown scene: " + args[0] + "   (scenes: " + string.Join(", ", Scenes.Keys) + ")");
             return 2;
         }
-        IScene scene = make(args[1..]);
+        IScene scene;
+        try { scene = make(args[1..]); }
+        catch (ArgumentException e)
+        {
+            Console.Error.WriteLine(e.Message);
+            return 2;
+        }
         return Run(scene, Console.In, Console.Out);
     }
 

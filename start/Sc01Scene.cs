@@ -15,7 +15,7 @@ public class Sc01Scene : IScene
 
     public static Sc01Scene FromArgs(string[] a)
     {
-        if (a.Length < 1 || !int.TryParse(a[0], out int level)) throw new ArgumentException("usage: sc01 LEVEL [MODE] [SEED]");
+        if (a.Length < 1 || !int.TryParse(a[0], out int level) || level < 1 || level > 25) throw new ArgumentException("usage: sc01 LEVEL [MODE] [SEED]   (LEVEL 1..25)");
         int mode = a.Length > 1 ? int.Parse(a[1]) : 0;
         int seed = a.Length > 2 ? int.Parse(a[2]) : 1;
         var s = Build(level, mode, seed);

@@ -22,7 +22,11 @@ namespace UnityEngine
         /// <summary>Forgets every object and sets the clock back to 0: a new scene.</summary>
         public static void Reset()
         {
-            foreach (var g in objects) g.destroyed = true;
+            foreach (var g in objects)
+            {
+                g.destroyed = true;
+                foreach (var c in g.components) c.destroyed = true;
+            }
             objects.Clear();
             invokes.Clear();
             destroys.Clear();
@@ -165,25 +169,35 @@ namespace UnityEngine
         internal static bool IsInvoking(MonoBehaviour m, string method) => invokes.Any(v => ReferenceEquals(v.target, m) && v.method == method);
 
         /// <summary>Calls a method of the script by name, public or not; with an argument when it takes one.</summary>
+        static readonly Dictionary<(Type, string, bool), MethodInfo> methods = new Dictionary<(Type, string, bool), MethodInfo>();
+
+        /// <summary>Calls a method of the script by name, public or not; with an argument when it takes one.</summary>
         internal static void CallMethod(Component c, string name, object arg, bool hasArg)
         {
-            for (Type t = c.GetType(); t != null && t != typeof(MonoBehaviour); t = t.BaseType)
+            var key = (c.GetType(), name, hasArg);
+            if (!methods.TryGetValue(key, out var mi)) methods[key] = mi = FindMethod(c.GetType(), name, hasArg);
+            if (mi == null) return;
+            try
+            {
+                mi.Invoke(c, mi.GetParameters().Length == 1 ? new[] { arg } : null);
+            }
+            catch (TargetInvocationException e)
+            {
+                System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(e.InnerException).Throw();
+            }
+        }
+
+        static MethodInfo FindMethod(Type type, string name, bool hasArg)
+        {
+            for (Type t = type; t != null && t != typeof(MonoBehaviour); t = t.BaseType)
             {
                 var ms = t.GetMethods(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly)
                     .Where(mi => mi.Name == name).ToList();
-                var mi = (hasArg ? ms.FirstOrDefault(x => x.GetParameters().Length == 1) : null) ?? ms.FirstOrDefault(x => x.GetParameters().Length == 0);
-                if (mi == null) mi = ms.FirstOrDefault(x => x.GetParameters().Length == 1);
-                if (mi == null) continue;
-                try
-                {
-                    mi.Invoke(c, mi.GetParameters().Length == 1 ? new[] { arg } : null);
-                }
-                catch (TargetInvocationException e)
-                {
-                    System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(e.InnerException).Throw();
-                }
-                return;
+                var found = (hasArg ? ms.FirstOrDefault(x => x.GetParameters().Length == 1) : null)
+                    ?? ms.FirstOrDefault(x => x.GetParameters().Length == 0) ?? ms.FirstOrDefault(x => x.GetParameters().Length == 1);
+                if (found != null) return found;
             }
+            return null;
         }
     }
 }
