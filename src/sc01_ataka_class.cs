@@ -769,7 +769,7 @@ public GameObject obj_control_particle;
       vr_col.r=1.0f;vr_col.g=1.0f;vr_col.b=0;
       break;
       case(4):
-      vr_col.r=0;vr_col.g=1.0f;vr_col.b=0;
+      vr_col.r=1.0f;vr_col.g=0;vr_col.b=1.0f;
       break;
       case(5):
       vr_col.r=1.0f;vr_col.g=0;vr_col.b=0;
@@ -899,7 +899,7 @@ public GameObject obj_control_particle;
       vr_col.r=1.0f;vr_col.g=1.0f;vr_col.b=0;
       break;
       case(4):
-      vr_col.r=0;vr_col.g=1.0f;vr_col.b=0;
+      vr_col.r=1.0f;vr_col.g=0;vr_col.b=1.0f;
       break;
       case(5):
       vr_col.r=1.0f;vr_col.g=0;vr_col.b=0;
@@ -959,7 +959,7 @@ public GameObject obj_control_particle;
       vr_col.r=1.0f;vr_col.g=1.0f;vr_col.b=0;
       break;
       case(4):
-      vr_col.r=0;vr_col.g=1.0f;vr_col.b=0;
+      vr_col.r=1.0f;vr_col.g=0;vr_col.b=1.0f;
       break;
       case(5):
       vr_col.r=1.0f;vr_col.g=0;vr_col.b=0;
@@ -1864,8 +1864,6 @@ public GameObject obj_control_particle;
       vr_col.r=1.0f;vr_col.g=1.0f;vr_col.b=0;
       break;
       case(4):
-      // Here colour 4 is magenta, while the other three switches use green for 4. The crash sprite
-      // for the same piece therefore differs between an orb hit and any other attack.
       vr_col.r=1.0f;vr_col.g=0;vr_col.b=1.0f;
       break;
       case(5):

@@ -54,6 +54,7 @@ public class sc01_control_class : MonoBehaviour
     public int kamera_move_index;
     public int selected = -1; // выбранная клетка, -1 - нет
     public int f_hod;         // 1 - игрок сделал ход, окно ещё не шагнуло
+    int place_hod_1 = -1, place_hod_2 = -1; // клетки последнего обмена
     Vector3 kamera_start;
 
     void Start()
@@ -201,7 +202,8 @@ public class sc01_control_class : MonoBehaviour
         int vr = Buf_Index[a]; Buf_Index[a] = Buf_Index[b]; Buf_Index[b] = vr;
         GameObject obj = mas_fishka[a]; mas_fishka[a] = mas_fishka[b]; mas_fishka[b] = obj;
         f_hod = 1;
-        Index_Place = b;
+        place_hod_1 = a;
+        place_hod_2 = b;
         trigger_lock.SetActive(true);
         sc01_start_fishka(a, mas_fishka[a].transform.position);
         sc01_start_fishka(b, mas_fishka[b].transform.position);
@@ -236,9 +238,13 @@ public class sc01_control_class : MonoBehaviour
                 if (mark[y * max_x + x] == 1) mas_fishka_selected[n++] = y * max_x + x;
         if (n == 0) return;
 
+        // группы одного цвета: 4 и больше оставляют бонусную фишку
+        n = sc01_bonus(n, mark);
+
         num_scaling = n;
         trigger_lock.SetActive(true);
         uslovie_padeniya = 1;
+        f_est_bombs_in_combination = 0;
         for (int k = 0; k < n; k++)
         {
             int place = mas_fishka_selected[k];
@@ -247,6 +253,67 @@ public class sc01_control_class : MonoBehaviour
             Pataka.sc01_stena_processing(place, 0);
             ManagerPackOperation.QueueScalingPack(mas_fishka[place], new Vector3(0.01f, 0.01f, 1.0f), 0.3f, "onScalingPackEnd");
         }
+
+        // бонусные фишки в комбинации взрываются; падение ждёт и удаление, и атаку
+        for (int k = 0; k < n; k++)
+        {
+            int place = mas_fishka_selected[k];
+            if (Buf_Index[place] < 10) continue;
+            f_est_bombs_in_combination = 1;
+            uslovie_padeniya++;
+            Index_Place = place;
+            switch (Buf_Index[place] / 10)
+            {
+                case 1: Pataka.sc01_proverka_bomba(); Pataka.sc01_bomb_ataka(); break;
+                case 2: Pataka.sc01_proverka_molniya(); Pataka.sc01_molniya_ataka(); break;
+                case 3: Pataka.sc01_proverka_dinamit(); Pataka.sc01_dinamit_ataka(); break;
+                case 4: Pataka.sc01_proverka_nuclear(); Pataka.sc01_nuclear_ataka(); break;
+                case 5: ObjAtaka.SendMessage("sc01_proverka_arbalet", place); break;
+            }
+        }
+    }
+
+    // вид бонуса по размеру группы: 4 бомба, 5 молния, 6 арбалет, 7 динамит, 8+ ядерная
+    static readonly int[] bonus_kind = { 0, 0, 0, 0, 1, 2, 5, 3, 4 };
+
+    // разбивает выбранное на группы одного цвета; клетка бонуса остаётся, возвращает новое число выбранных
+    int sc01_bonus(int n, int[] mark)
+    {
+        int[] group = new int[n];
+        for (int k = 0; k < n; k++)
+        {
+            int first = mas_fishka_selected[k];
+            if (mark[first] != 1) continue;
+            int color = Buf_Index[first] % 10;
+            int size = 0;
+            group[size++] = first;
+            mark[first] = 2;
+            for (int g = 0; g < size; g++)
+            {
+                foreach (int sosed in new[] { group[g] - 1, group[g] + 1, group[g] - max_x, group[g] + max_x })
+                {
+                    if (sosed >= 0 && mark[sosed] == 1 && Buf_Index[sosed] % 10 == color
+                        && System.Math.Abs(sosed % max_x - group[g] % max_x) <= 1)
+                    {
+                        mark[sosed] = 2;
+                        group[size++] = sosed;
+                    }
+                }
+            }
+            if (size < 4) continue;
+            if (size >= 9) kill_color = color;
+            int place = first;
+            for (int g = 0; g < size; g++)
+                if (group[g] == place_hod_1 || group[g] == place_hod_2) place = group[g];
+            Buf_Index[place] = 10 * bonus_kind[System.Math.Min(size, 8)] + color;
+            mas_fishka[place].GetComponent<SpriteRenderer>().sprite = mas_sprite[Buf_Index[place]];
+            mas_fishka[place].GetComponent<sc01_fishka_class>().f_bomb = bonus_kind[System.Math.Min(size, 8)];
+            mark[place] = 3;
+        }
+        int m = 0;
+        for (int k = 0; k < n; k++)
+            if (mark[mas_fishka_selected[k]] != 3) mas_fishka_selected[m++] = mas_fishka_selected[k];
+        return m;
     }
 
     // отмечает ряды из трёх и больше от begin с шагом step, count клеток
@@ -329,6 +396,26 @@ public class sc01_control_class : MonoBehaviour
     public void sc01_control_comlete()
     {
         if (num_move > 0 || num_scaling > 0 || uslovie_padeniya > 0 || Pkamera.f_move == 1) return;
+
+        // гиперкуб: группа из 9 и больше убирает шарами все фишки своего цвета в окне
+        if (kill_color != 0)
+        {
+            int color = kill_color;
+            kill_color = 0;
+            for (int y = local_min_y; y <= local_max_y; y++)
+            {
+                for (int x = local_min_x; x <= local_max_x; x++)
+                {
+                    if (sc01_settled(y * max_x + x) && Buf_Index[y * max_x + x] % 10 == color)
+                    {
+                        kill_color = color;
+                        Pataka.sc01_proverka_gypercub();
+                        kill_color = 0;
+                        return;
+                    }
+                }
+            }
+        }
 
         // цветы, клетки которых были удалены
         for (int k = 0; k < 10; k++)
