@@ -181,7 +181,7 @@ public class sc01_control_class : MonoBehaviour
     /// <summary>Клик по клетке (x, y) карты: выбор фишки или обмен с соседом.</summary>
     public void sc01_click(int x, int y)
     {
-        if (trigger_lock.activeSelf || GUIUtility.hotControl != 0) return;
+        if (trigger_lock.activeSelf || GUIUtility.hotControl != 0 || ControlMouseEvents.IsMouseLocked(gameObject)) return;
         if (x < local_min_x || x > local_max_x || y < local_min_y || y > local_max_y) return;
         int place = y * max_x + x;
         if (!is_fishka(place) || Buf_MoveState[place] != 0) return;

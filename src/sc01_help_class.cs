@@ -474,6 +474,8 @@ public class sc01_help_class: MonoBehaviour
         }
 
         base.gameObject.SetActive(false);
+        // блокировка снимается после этого клика, чтобы он не сыграл ход
+        Invoke("unlock", 0.1f);
     }
 
     /// <summary>

@@ -11,7 +11,8 @@ public class Sc01Scene : IScene
     public sc01_object_generator Pgen;
     public sc01_ataka_class Pataka;
     public sc01_kamera_move_class Pkamera;
-    public GameObject kamera, trigger_lock, fishka_temp;
+    public sc01_help_class Phelp;
+    public GameObject kamera, trigger_lock, fishka_temp, help;
 
     public static Sc01Scene FromArgs(string[] a)
     {
@@ -27,6 +28,8 @@ public class Sc01Scene : IScene
     public static Sc01Scene Build(int level, int mode = 0, int seed = 1)
     {
         Host.Reset();
+        ControlMouseEvents.UnLockMouseEvent(ControlMouseEvents.En_typeLockMouse.full);
+        ControlMouseEvents.UnLockMouseEvent(ControlMouseEvents.En_typeLockMouse.all_but_opt_menu);
         UnityEngine.Random.InitState(seed);
         ManagerGlobaLFunc.PStrCurThrowScenes.game_mode = mode;
         var s = new Sc01Scene();
@@ -52,6 +55,27 @@ public class Sc01Scene : IScene
         s.Pkamera.trigger_lock = s.trigger_lock;
         foreach (var f in typeof(sc01_kamera_move_class).GetFields().Where(f => f.FieldType == typeof(GameObject) && f.GetValue(s.Pkamera) == null))
             f.SetValue(s.Pkamera, Blank.Object(f.Name, 100, 40));
+
+        // the help button (left of the board) and the help panel (over the board) with its template rows
+        s.Pkamera.button_help.transform.position = new Vector3(-5.2f, 2.5f, 100);
+        s.Pkamera.button_help.AddComponent<BoxCollider2D>();
+        s.Pkamera.button_help.AddComponent<sc01_button_help_class>().help_fon = s.Pkamera.help_fon;
+        s.help = Blank.Object("help_fon", 800, 620, false);
+        s.help.transform.position = new Vector3(-0.5f, 0, 100);
+        s.help.AddComponent<BoxCollider2D>();
+        s.Phelp = s.help.AddComponent<sc01_help_class>();
+        foreach (var f in typeof(sc01_help_class).GetFields().Where(f => f.FieldType == typeof(GameObject)))
+        {
+            var row = new GameObject(f.Name);
+            row.SetActive(false);
+            row.AddComponent<TextMesh>();
+            row.AddComponent<MeshRenderer>();
+            row.AddComponent<text_template_mg_help_class>();
+            row.transform.SetParent(s.help.transform);
+            f.SetValue(s.Phelp, row);
+        }
+        s.Pkamera.help_fon = s.help;
+        s.Pkamera.button_help.GetComponent<sc01_button_help_class>().help_fon = s.help;
 
         // the piece template
         s.fishka_temp = Blank.Object("fishka", 56, 56, false);
@@ -165,7 +189,13 @@ public class Sc01Scene : IScene
             Settle();
             return null;
         }
-        return "unknown command: " + string.Join(" ", w) + "   (click COLUMN ROW, wait SECONDS, show, quit)";
+        if (w[0] == "help")
+        {
+            Host.ClickWorld(Pkamera.button_help.transform.position);
+            Settle();
+            return null;
+        }
+        return "unknown command: " + string.Join(" ", w) + "   (click COLUMN ROW, help, wait SECONDS, show, quit)";
     }
 
     /// <summary>Code of a cell as printed: '.' empty, '#' no cell, '*' flower bed, else Buf_Index.</summary>
@@ -177,6 +207,12 @@ public class Sc01Scene : IScene
         sb.Append($"level {Pcntr.level}  sub_level {Pcntr.sub_level}/{Pcntr.max_sub_level}  input {(trigger_lock.activeSelf ? "locked" : "free")}");
         sb.Append("  flowers [" + string.Join(",", Enumerable.Range(0, 10).Where(k => Pcntr.mas_cvetok_small[k].activeSelf)) + "]");
         sb.AppendLine(Pcntr.medal.activeSelf ? "  MEDAL: level complete" : "");
+        if (help.activeInHierarchy)
+        {
+            sb.AppendLine("+--- help (a click closes it) ---");
+            foreach (var t in help.GetComponentsInChildren<TextMesh>()) sb.AppendLine("| " + t.text);
+            sb.AppendLine("+---");
+        }
         sb.AppendLine("     " + string.Join("", Enumerable.Range(0, Pcntr.screen_size_x).Select(c => c.ToString().PadLeft(3))));
         for (int r = 0; r < Pcntr.screen_size_y; r++)
         {
