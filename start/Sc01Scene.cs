@@ -12,6 +12,7 @@ public class Sc01Scene : IScene
     public sc01_ataka_class Pataka;
     public sc01_kamera_move_class Pkamera;
     public sc01_help_class Phelp;
+    public ManagerRenderMenuClass Pmenu;
     public GameObject kamera, trigger_lock, fishka_temp, help;
 
     public static Sc01Scene FromArgs(string[] a)
@@ -75,6 +76,35 @@ public class Sc01Scene : IScene
             f.SetValue(s.Phelp, row);
         }
         s.Pkamera.help_fon = s.help;
+
+        // the options menu: the menu button, the texture camera, the screenshot's parts (horizontal bands), the full image, the background
+        ManagerGlobaLFunc.sceneCurName = "sc01";
+        ManagerGlobaLFunc.ObjBtnMap = ManagerGlobaLFunc.ObjBtnDiary = ManagerGlobaLFunc.ObjHelpFilling_inv_anim = null;
+        ManagerGlobaLFunc.ObjBtnMenu = s.Pkamera.button_menu;
+        s.Pkamera.button_menu.transform.position = new Vector3(-5.2f, 1.5f, 100);
+        s.Pkamera.button_menu.AddComponent<BoxCollider2D>();
+        s.Pkamera.button_menu.AddComponent<sc01_button_menu_class>();
+        var texture = new GameObject("texture_camera");
+        texture.SetActive(false);
+        texture.AddComponent<Camera>();
+        texture.AddComponent<texture_camera>();
+        texture.SetActive(true);
+        var menu = new GameObject("ManagerRenderMenu");
+        s.Pmenu = menu.AddComponent<ManagerRenderMenuClass>();
+        s.Pmenu.parts = Enumerable.Range(1, 4).Select(i =>
+        {
+            var part = Blank.Object("scrshot_part_" + i, 1280, 180, false);
+            part.transform.position = new Vector3(0, 2.7f - 1.8f * (i - 1), 50);
+            part.AddComponent<ScrShotRendMenuClass>();
+            return part;
+        }).ToArray();
+        s.Pmenu.full_image = Blank.Object("scrshot_full", 1280, 720, false);
+        s.Pmenu.full_image.transform.position = new Vector3(0, 0, 50);
+        s.Pmenu.full_image.AddComponent<ScrShotRendMenuClass>();
+        s.Pmenu.bg_options = Blank.Object("BgOptionsMenu", 600, 500, false);
+        s.Pmenu.bg_options.transform.position = new Vector3(0, 0, 40);
+        s.Pmenu.bg_options.AddComponent<BoxCollider2D>();
+        s.Pmenu.bg_options.AddComponent<subbg_for_rend_menu_class>();
         s.Pkamera.button_help.GetComponent<sc01_button_help_class>().help_fon = s.help;
 
         // the piece template
@@ -157,7 +187,8 @@ public class Sc01Scene : IScene
     }
 
     /// <summary>Nothing moves, scales, falls or flies: the board is still.</summary>
-    public bool Still() => Pcntr.num_move == 0 && Pcntr.num_scaling == 0 && Pcntr.uslovie_padeniya == 0 && Pkamera.f_move == 0;
+    public bool Still() => Pcntr.num_move == 0 && Pcntr.num_scaling == 0 && Pcntr.uslovie_padeniya == 0 && Pkamera.f_move == 0
+        && (Pmenu.state == 0 || Pmenu.state == 3);
 
     /// <summary>Runs frames until the board is still and stays still for half a second.</summary>
     public void Settle(float maxSeconds = 600)
@@ -189,13 +220,13 @@ public class Sc01Scene : IScene
             Settle();
             return null;
         }
-        if (w[0] == "help")
+        if (w[0] == "help" || w[0] == "menu")
         {
-            Host.ClickWorld(Pkamera.button_help.transform.position);
+            Host.ClickWorld((w[0] == "help" ? Pkamera.button_help : Pkamera.button_menu).transform.position);
             Settle();
             return null;
         }
-        return "unknown command: " + string.Join(" ", w) + "   (click COLUMN ROW, help, wait SECONDS, show, quit)";
+        return "unknown command: " + string.Join(" ", w) + "   (click COLUMN ROW, help, menu, wait SECONDS, show, quit)";
     }
 
     /// <summary>Code of a cell as printed: '.' empty, '#' no cell, '*' flower bed, else Buf_Index.</summary>
@@ -207,6 +238,8 @@ public class Sc01Scene : IScene
         sb.Append($"level {Pcntr.level}  sub_level {Pcntr.sub_level}/{Pcntr.max_sub_level}  input {(trigger_lock.activeSelf ? "locked" : "free")}");
         sb.Append("  flowers [" + string.Join(",", Enumerable.Range(0, 10).Where(k => Pcntr.mas_cvetok_small[k].activeSelf)) + "]");
         sb.AppendLine(Pcntr.medal.activeSelf ? "  MEDAL: level complete" : "");
+        var menu = Pmenu.parts.Append(Pmenu.full_image).Append(Pmenu.bg_options).Where(g => g.activeInHierarchy).Select(g => g.name).ToList();
+        if (menu.Count > 0) sb.AppendLine("options menu shows: " + string.Join(" ", menu) + (Pmenu.bg_options.activeSelf ? "   (a click on BgOptionsMenu closes it)" : ""));
         if (help.activeInHierarchy)
         {
             sb.AppendLine("+--- help (a click closes it) ---");

@@ -1,0 +1,10 @@
+/// <summary>
+/// Главное меню: какие подменю бывают открыты.
+/// </summary>
+public class MainMenuGlobClass
+{
+    public enum En_typeSubMenu
+    {
+        none
+    }
+}
