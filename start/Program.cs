@@ -32,6 +32,7 @@ public static class Program
     public static readonly Dictionary<string, Func<string[], IScene>> Scenes = new Dictionary<string, Func<string[], IScene>>
     {
         { "sc01", a => Sc01Scene.FromArgs(a) },
+        { "shop", a => ShopScene.Build() },
     };
 
     /// <summary>One command a line; after each, frames run and the screen is printed.</summary>

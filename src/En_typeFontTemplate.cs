@@ -1,0 +1,7 @@
+/// <summary>
+/// Шаблоны шрифтов кнопок с текстом.
+/// </summary>
+public enum En_typeFontTemplate
+{
+    arial_font
+}
