@@ -64,7 +64,7 @@ public class sc01_object_generator : MonoBehaviour {
     {
         F_sovpadenie = 1;
         
-        // Each pass clears num_mas_equal, rescans and recolours what it found. The scan covers cells 0-6, 9-15, ... 54-60:
+        // Each pass clears num_mas_equal and rescans. The scan covers cells 0-6, 9-15, ... 54-60:
         // seven rows of seven starting cells, nine apart.
         while (F_sovpadenie == 1)
         {
