@@ -38,11 +38,7 @@ public class control_destroy_particle_class : MonoBehaviour {
 
     GameObject Activate(GameObject temp, Vector3 pos)
     {
-        GameObject obj = Instantiate(temp) as GameObject;
-        obj.transform.position = pos;
-        obj.SetActive(true);
-        Destroy(obj, lifetime);
-        return obj;
+        return control_effect_clearit3_class.Activate(temp, pos, lifetime);
     }
 
     void Update()

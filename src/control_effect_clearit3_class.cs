@@ -28,6 +28,12 @@ public class control_effect_clearit3_class : MonoBehaviour {
 
     GameObject Activate(GameObject temp, Vector3 pos)
     {
+        return Activate(temp, pos, lifetime);
+    }
+
+    /// <summary>Копия темплэйта в точке pos, убирается через lifetime секунд.</summary>
+    public static GameObject Activate(GameObject temp, Vector3 pos, float lifetime)
+    {
         GameObject obj = Instantiate(temp) as GameObject;
         obj.transform.position = pos;
         obj.SetActive(true);

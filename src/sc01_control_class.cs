@@ -184,7 +184,7 @@ public class sc01_control_class : MonoBehaviour
         if (trigger_lock.activeSelf || GUIUtility.hotControl != 0 || ControlMouseEvents.IsMouseLocked(gameObject)) return;
         if (x < local_min_x || x > local_max_x || y < local_min_y || y > local_max_y) return;
         int place = y * max_x + x;
-        if (!is_fishka(place) || Buf_MoveState[place] != 0) return;
+        if (!sc01_settled(place)) return;
 
         if (selected >= 0 && System.Math.Abs(selected % max_x - x) + System.Math.Abs(selected / max_x - y) == 1)
         {

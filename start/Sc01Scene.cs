@@ -54,13 +54,7 @@ public class Sc01Scene : IScene
         s.Pkamera.ataka_obj = ataka;
         s.Pkamera.ObjCtrlMinigame = control;
         s.Pkamera.trigger_lock = s.trigger_lock;
-        foreach (var f in typeof(sc01_kamera_move_class).GetFields().Where(f => f.FieldType == typeof(GameObject) && f.GetValue(s.Pkamera) == null))
-            f.SetValue(s.Pkamera, Blank.Object(f.Name, 100, 40));
-
-        // the help button (left of the board) and the help panel (over the board) with its template rows
-        s.Pkamera.button_help.transform.position = new Vector3(-5.2f, 2.5f, 100);
-        s.Pkamera.button_help.AddComponent<BoxCollider2D>();
-        s.Pkamera.button_help.AddComponent<sc01_button_help_class>().help_fon = s.Pkamera.help_fon;
+        // the help panel (over the board) with its template rows
         s.help = Blank.Object("help_fon", 800, 620, false);
         s.help.transform.position = new Vector3(-0.5f, 0, 100);
         s.help.AddComponent<BoxCollider2D>();
@@ -76,6 +70,13 @@ public class Sc01Scene : IScene
             f.SetValue(s.Phelp, row);
         }
         s.Pkamera.help_fon = s.help;
+        foreach (var f in typeof(sc01_kamera_move_class).GetFields().Where(f => f.FieldType == typeof(GameObject) && f.GetValue(s.Pkamera) == null))
+            f.SetValue(s.Pkamera, Blank.Object(f.Name, 100, 40));
+
+        // the help button (left of the board)
+        s.Pkamera.button_help.transform.position = new Vector3(-5.2f, 2.5f, 100);
+        s.Pkamera.button_help.AddComponent<BoxCollider2D>();
+        s.Pkamera.button_help.AddComponent<sc01_button_help_class>().help_fon = s.help;
 
         // the options menu: the menu button, the texture camera, the screenshot's parts (horizontal bands), the full image, the background
         ManagerGlobaLFunc.sceneCurName = "sc01";
@@ -105,7 +106,6 @@ public class Sc01Scene : IScene
         s.Pmenu.bg_options.transform.position = new Vector3(0, 0, 40);
         s.Pmenu.bg_options.AddComponent<BoxCollider2D>();
         s.Pmenu.bg_options.AddComponent<subbg_for_rend_menu_class>();
-        s.Pkamera.button_help.GetComponent<sc01_button_help_class>().help_fon = s.help;
 
         // the piece template
         s.fishka_temp = Blank.Object("fishka", 56, 56, false);

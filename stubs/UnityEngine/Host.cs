@@ -127,7 +127,7 @@ namespace UnityEngine
             if (!m.destroyed && m.enabled && m.gameObject.activeInHierarchy) CallMethod(m, "OnEnable", null, false);
         }
 
-        internal static void Activated(GameObject g, bool all = false)
+        internal static void Activated(GameObject g)
         {
             foreach (var t in g.transform.SelfAndDescendants().ToList())
                 if (t.gameObject.activeInHierarchy)

@@ -142,7 +142,7 @@ namespace UnityEngine
             copy.name = name + "(Clone)";
             copy.transform.position = transform.position;
             copy.transform.rotation = transform.rotation;
-            if (copy.activeInHierarchy) Host.Activated(copy, true);
+            if (copy.activeInHierarchy) Host.Activated(copy);
             return copy;
         }
 
