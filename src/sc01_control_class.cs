@@ -116,7 +116,7 @@ public class sc01_control_class : MonoBehaviour
 
         // облёт пути: к последнему окну быстро, назад медленно
         int dx = 0, dy = 0;
-        for (int s = 1; s < max_sub_level; s++)
+        for (int s = 2; s <= max_sub_level; s++)
         {
             sc01_direction(Pinit.camera_direction[s], ref dx, ref dy);
         }
@@ -217,7 +217,7 @@ public class sc01_control_class : MonoBehaviour
         f.pos_begin = from;
         f.pos_end = new Vector3(Xpos_kletka[place], Ypos_kletka[place], 185);
         Buf_MoveState[place] = 1;
-        num_move++;
+        if (f.f_padaet == 0) num_move++; // уже едущая фишка приедет один раз
         f.start_move();
     }
 
@@ -369,6 +369,7 @@ public class sc01_control_class : MonoBehaviour
                         int kuda = niz * max_x + x;
                         Buf_Index[kuda] = Buf_Index[place];
                         Buf_Index[place] = 0;
+                        Buf_MoveState[place] = 0;
                         GameObject obj = mas_fishka[kuda]; mas_fishka[kuda] = mas_fishka[place]; mas_fishka[place] = obj;
                         sc01_start_fishka(kuda, mas_fishka[kuda].transform.position);
                     }
@@ -436,11 +437,11 @@ public class sc01_control_class : MonoBehaviour
         if (f_hod == 1 && sub_level < max_sub_level)
         {
             f_hod = 0;
+            sub_level++;
             int dx = 0, dy = 0;
             sc01_direction(Pinit.camera_direction[sub_level], ref dx, ref dy);
             local_min_x += dx; local_max_x += dx;
             local_min_y += dy; local_max_y += dy;
-            sub_level++;
             Pinit.generate_sub_level();
 
             kamera_move_index = 0;

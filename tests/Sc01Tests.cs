@@ -44,12 +44,19 @@ public class Sc01Tests
     [Fact]
     public void A_swap_that_makes_a_run_removes_it_refills_the_window_and_steps_it_along_the_path()
     {
-        var s = Sc01Board.Start(1);
+        var s = Sc01Board.Start(2);
         var c = s.Pcntr;
+        // the window one step before the path's first turn: entries 2 .. turn - 1 go down
+        int turn = 2;
+        while (s.Pinit.camera_direction[turn] == s.Pinit.camera_direction[turn - 1]) turn++;
+        c.sub_level = turn - 1;
+        c.local_min_y += turn - 2; c.local_max_y += turn - 2;
+        s.kamera.transform.position = new Vector3(0, -c.local_min_y * c.Sdvig, s.kamera.transform.position.z);
+        Sc01Board.Paint(s);
         var span = Sc01Board.AnySpan(s);
         c.Buf_Index_plitka[span[0]] = 62;
         var before = (c.local_min_x, c.local_min_y);
-        int direction = s.Pinit.camera_direction[1];
+        int direction = s.Pinit.camera_direction[turn];
 
         Sc01Board.PlayRun(s, span);
 
@@ -60,7 +67,7 @@ public class Sc01Tests
                 Assert.NotEqual(0, c.Buf_Index[s.Cell(col, row)]);
         int dx = direction == 2 ? 1 : direction == 4 ? -1 : 0, dy = direction == 3 ? 1 : direction == 1 ? -1 : 0;
         Assert.Equal((before.local_min_x + dx, before.local_min_y + dy), (c.local_min_x, c.local_min_y));
-        Assert.Equal(2, c.sub_level);
+        Assert.Equal(turn, c.sub_level);
         Assert.Equal(c.local_min_x * c.Sdvig, s.kamera.transform.position.x, 3);
         Assert.Equal(-c.local_min_y * c.Sdvig, s.kamera.transform.position.y, 3);
         Assert.False(s.trigger_lock.activeSelf);
@@ -95,6 +102,29 @@ public class Sc01Tests
         Assert.Equal(69, c.Buf_Index[wall]);
         Assert.Same(wall_obj, c.mas_fishka[wall]);
         Assert.All(new[] { above, span[0], span[1] }, p => Assert.InRange(c.Buf_Index[p], 1, 59));
+    }
+
+    [Fact]
+    public void A_run_removed_while_a_piece_above_it_still_falls_counts_that_piece_once_and_the_board_settles()
+    {
+        var s = Sc01Board.Start(19);
+        var c = s.Pcntr;
+        var b = c.Buf_Index;
+        // column 8 holds pieces in rows 1..10; its top piece falls through empty rows 2..7 after a run in row 1
+        for (int r = 2; r <= 7; r++) b[s.Cell(8, r)] = 0;
+        var top = c.mas_fishka[s.Cell(8, 1)].GetComponent<sc01_fishka_class>();
+        b[s.Cell(2, 1)] = 5; b[s.Cell(3, 1)] = 5; b[s.Cell(4, 1)] = 6; b[s.Cell(5, 1)] = 5;
+        Sc01Board.ClickCell(s, s.Cell(4, 1));
+        Sc01Board.ClickCell(s, s.Cell(5, 1));
+        Assert.True(Host.RunUntil(() => top.f_padaet == 1, 5));
+        // a run under it, found as an arrival finds one: the fall that follows gives the falling piece a new cell
+        foreach (int r in new[] { 8, 9, 10 }) b[s.Cell(8, r)] = 4;
+        c.sc01_board_processing();
+        Assert.Equal(3, c.num_scaling);
+        s.Settle(10);
+        Assert.True(s.Still());
+        Assert.False(s.trigger_lock.activeSelf);
+        Assert.All(Enumerable.Range(1, 10), r => Assert.Equal(0, c.Buf_MoveState[s.Cell(8, r)]));
     }
 
     [Fact]
