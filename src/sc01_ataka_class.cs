@@ -167,12 +167,12 @@ public GameObject obj_control_particle;
   int num_flag=1;
   int modul, chastnoe;
   while (flag==0) {
-   modul= (vnum+1) % Pcntr.max_x;
+   modul= vnum % Pcntr.max_x + 1;
    chastnoe=(vnum+1) / Pcntr.max_x;
-   // The ray stops when the next cell's column equals local_max_x, so that boundary column itself
+   // The ray stops when the next cell's column reaches local_max_x, so that boundary column itself
    // is never added. The same rule holds for local_min_x, local_max_y and local_min_y in the other
    // rays.
-   if (modul!= Pcntr.local_max_x) {
+   if (modul< Pcntr.local_max_x) {
     vnum=vnum+1;
     Buf_ident_arbalet[num_ident_arbalet]=vnum;
     num_ident_arbalet++;
@@ -199,9 +199,9 @@ public GameObject obj_control_particle;
   vnum=number;
   num_flag=1;
   while (flag==0) {
-   modul= (vnum-1) % Pcntr.max_x;
+   modul= vnum % Pcntr.max_x - 1;
    chastnoe=(vnum-1) / Pcntr.max_x;
-   if (modul!= Pcntr.local_min_x) {
+   if (modul> Pcntr.local_min_x) {
     vnum=vnum-1;
     Buf_ident_arbalet[num_ident_arbalet]=vnum;
     num_ident_arbalet++;
@@ -229,7 +229,7 @@ public GameObject obj_control_particle;
   while (flag==0) {
    modul= (vnum+Pcntr.max_x) % Pcntr.max_x;
    chastnoe=(vnum+Pcntr.max_x) / Pcntr.max_x;
-   if (chastnoe!= Pcntr.local_max_y) {
+   if (chastnoe< Pcntr.local_max_y) {
     vnum=vnum+Pcntr.max_x;
     Buf_ident_arbalet[num_ident_arbalet]=vnum;
     num_ident_arbalet++;
@@ -257,7 +257,7 @@ public GameObject obj_control_particle;
   while (flag==0) {
    modul= (vnum-Pcntr.max_x) % Pcntr.max_x;
    chastnoe=(vnum-Pcntr.max_x) / Pcntr.max_x;
-   if (chastnoe!= Pcntr.local_min_y) {
+   if (chastnoe> Pcntr.local_min_y) {
     vnum=vnum-Pcntr.max_x;
     Buf_ident_arbalet[num_ident_arbalet]=vnum;
     num_ident_arbalet++;
@@ -282,10 +282,10 @@ public GameObject obj_control_particle;
   vnum=number;
   num_flag=1;
   while (flag==0) {
-    modul= (vnum-1-Pcntr.max_x) % Pcntr.max_x;
+    modul= vnum % Pcntr.max_x - 1;
     chastnoe= (vnum-1-Pcntr.max_x) / Pcntr.max_x;
    // A diagonal ray stops as soon as either coordinate reaches its boundary.
-   if (modul!=Pcntr.local_min_x && chastnoe!=Pcntr.local_min_y) {
+   if (modul>Pcntr.local_min_x && chastnoe>Pcntr.local_min_y) {
      vnum=vnum-1-Pcntr.max_x;
     Buf_ident_arbalet[num_ident_arbalet]=vnum;
     num_ident_arbalet++;
@@ -309,9 +309,9 @@ public GameObject obj_control_particle;
   vnum=number;
   num_flag=1;
   while (flag==0) {
-    modul= (vnum+1-Pcntr.max_x) % Pcntr.max_x;
+    modul= vnum % Pcntr.max_x + 1;
     chastnoe= (vnum+1-Pcntr.max_x) / Pcntr.max_x;
-   if (modul!=Pcntr.local_max_x && chastnoe!=Pcntr.local_min_y) {
+   if (modul<Pcntr.local_max_x && chastnoe>Pcntr.local_min_y) {
      vnum=vnum+1-Pcntr.max_x;
     Buf_ident_arbalet[num_ident_arbalet]=vnum;
     num_ident_arbalet++;
@@ -335,9 +335,9 @@ public GameObject obj_control_particle;
   vnum=number;
   num_flag=1;
   while (flag==0) {
-    modul= (vnum+1+Pcntr.max_x) % Pcntr.max_x;
+    modul= vnum % Pcntr.max_x + 1;
     chastnoe= (vnum+1+Pcntr.max_x) / Pcntr.max_x;
-   if (modul!=Pcntr.local_max_x && chastnoe!=Pcntr.local_max_y) {
+   if (modul<Pcntr.local_max_x && chastnoe<Pcntr.local_max_y) {
      vnum=vnum+1+Pcntr.max_x;
     Buf_ident_arbalet[num_ident_arbalet]=vnum;
     num_ident_arbalet++;
@@ -361,9 +361,9 @@ public GameObject obj_control_particle;
   vnum=number;
   num_flag=1;
   while (flag==0) {
-    modul= (vnum-1+Pcntr.max_x) % Pcntr.max_x;
+    modul= vnum % Pcntr.max_x - 1;
     chastnoe= (vnum-1+Pcntr.max_x) / Pcntr.max_x;
-   if (modul!=Pcntr.local_min_x && chastnoe!=Pcntr.local_max_y) {
+   if (modul>Pcntr.local_min_x && chastnoe<Pcntr.local_max_y) {
      vnum=vnum-1+Pcntr.max_x;
     Buf_ident_arbalet[num_ident_arbalet]=vnum;
     num_ident_arbalet++;

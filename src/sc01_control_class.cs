@@ -55,6 +55,9 @@ public class sc01_control_class : MonoBehaviour
     public int selected = -1; // выбранная клетка, -1 - нет
     public int f_hod;         // 1 - игрок сделал ход, окно ещё не шагнуло
     int place_hod_1 = -1, place_hod_2 = -1; // клетки последнего обмена
+    // бонусные фишки комбинации, ждущие своей атаки: у атак общие буферы, поэтому они взрываются по одной
+    int[] bonus_place = new int[max_kletok], bonus_index = new int[max_kletok];
+    int num_bonus;
     Vector3 kamera_start;
 
     void Start()
@@ -254,23 +257,36 @@ public class sc01_control_class : MonoBehaviour
             ManagerPackOperation.QueueScalingPack(mas_fishka[place], new Vector3(0.01f, 0.01f, 1.0f), 0.3f, "onScalingPackEnd");
         }
 
-        // бонусные фишки в комбинации взрываются; падение ждёт и удаление, и атаку
-        for (int k = 0; k < n; k++)
+        // бонусные фишки в комбинации взрываются по одной, следующая - в sc01_move после конца атаки;
+        // падение ждёт и удаление, и последнюю атаку
+        num_bonus = 0;
+        for (int k = n - 1; k >= 0; k--)
         {
-            int place = mas_fishka_selected[k];
-            if (Buf_Index[place] < 10) continue;
-            f_est_bombs_in_combination = 1;
-            uslovie_padeniya++;
-            Index_Place = place;
-            switch (Buf_Index[place] / 10)
-            {
-                case 1: Pataka.sc01_proverka_bomba(); Pataka.sc01_bomb_ataka(); break;
-                case 2: Pataka.sc01_proverka_molniya(); Pataka.sc01_molniya_ataka(); break;
-                case 3: Pataka.sc01_proverka_dinamit(); Pataka.sc01_dinamit_ataka(); break;
-                case 4: Pataka.sc01_proverka_nuclear(); Pataka.sc01_nuclear_ataka(); break;
-                case 5: ObjAtaka.SendMessage("sc01_proverka_arbalet", place); break;
-            }
+            if (Buf_Index[mas_fishka_selected[k]] < 10) continue;
+            bonus_place[num_bonus] = mas_fishka_selected[k];
+            bonus_index[num_bonus++] = Buf_Index[mas_fishka_selected[k]];
         }
+        sc01_next_bonus();
+    }
+
+    // атака следующей бонусной фишки комбинации; false - их больше нет
+    bool sc01_next_bonus()
+    {
+        if (num_bonus == 0) return false;
+        num_bonus--;
+        int place = bonus_place[num_bonus];
+        f_est_bombs_in_combination = 1;
+        uslovie_padeniya++;
+        Index_Place = place;
+        switch (bonus_index[num_bonus] / 10)
+        {
+            case 1: Pataka.sc01_proverka_bomba(); Pataka.sc01_bomb_ataka(); break;
+            case 2: Pataka.sc01_proverka_molniya(); Pataka.sc01_molniya_ataka(); break;
+            case 3: Pataka.sc01_proverka_dinamit(); Pataka.sc01_dinamit_ataka(); break;
+            case 4: Pataka.sc01_proverka_nuclear(); Pataka.sc01_nuclear_ataka(); break;
+            case 5: ObjAtaka.SendMessage("sc01_proverka_arbalet", place); break;
+        }
+        return true;
     }
 
     // вид бонуса по размеру группы: 4 бомба, 5 молния, 6 арбалет, 7 динамит, 8+ ядерная
@@ -302,9 +318,11 @@ public class sc01_control_class : MonoBehaviour
             }
             if (size < 4) continue;
             if (size >= 9) kill_color = color;
-            int place = first;
+            // новая бонусная фишка - на простой клетке группы, лучше на клетке обмена
+            int place = -1;
             for (int g = 0; g < size; g++)
-                if (group[g] == place_hod_1 || group[g] == place_hod_2) place = group[g];
+                if (Buf_Index[group[g]] < 10 && (place < 0 || group[g] == place_hod_1 || group[g] == place_hod_2)) place = group[g];
+            if (place < 0) continue;
             Buf_Index[place] = 10 * bonus_kind[System.Math.Min(size, 8)] + color;
             mas_fishka[place].GetComponent<SpriteRenderer>().sprite = mas_sprite[Buf_Index[place]];
             mas_fishka[place].GetComponent<sc01_fishka_class>().f_bomb = bonus_kind[System.Math.Min(size, 8)];
@@ -349,6 +367,7 @@ public class sc01_control_class : MonoBehaviour
     /// <summary>Фишки падают по столбцам окна в пустые клетки, сверху приходят новые.</summary>
     public void sc01_move()
     {
+        if (sc01_next_bonus()) return; // сначала атаки остальных бонусных фишек комбинации
         for (int x = local_min_x; x <= local_max_x; x++)
         {
             int niz = local_max_y; // нижняя свободная клетка отрезка

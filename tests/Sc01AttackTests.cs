@@ -10,21 +10,28 @@ public class Sc01AttackTests
     static (Sc01Scene s, int[] span) Arrange(int kind)
     {
         var s = Sc01Board.Start(1);
+        return (s, Place(s, kind, s.Cell(8, 5), 1));
+    }
+
+    /// <summary>p holds a bonus piece of the kind (0 a plain piece); the swap of p + 2 step and p + 3 step makes p, p + step, p + 2 step a run.</summary>
+    static int[] Place(Sc01Scene s, int kind, int p, int step)
+    {
         var c = s.Pcntr;
-        int p = s.Cell(8, 5);
-        var span = new[] { p, p + 1, p + 2, p + 3 };
+        var span = new[] { p, p + step, p + 2 * step, p + 3 * step };
         var b = c.Buf_Index;
         b[span[0]] = 10 * kind + 5; b[span[1]] = 5; b[span[2]] = 6; b[span[3]] = 5;
         c.mas_fishka[p].GetComponent<sc01_fishka_class>().f_bomb = kind;
-        return (s, span);
+        return span;
     }
 
     /// <summary>Plays the swap and returns every cell emptied before the fall; the fall comes once, after the attack.</summary>
-    static HashSet<int> Fire(Sc01Scene s, int[] span)
+    static HashSet<int> Fire(Sc01Scene s, int[] span) => Fire(s, span[2], span[3]);
+
+    static HashSet<int> Fire(Sc01Scene s, int from, int to)
     {
         var c = s.Pcntr;
-        Sc01Board.ClickCell(s, span[2]);
-        Sc01Board.ClickCell(s, span[3]);
+        Sc01Board.ClickCell(s, from);
+        Sc01Board.ClickCell(s, to);
         Assert.True(Host.RunUntil(() => c.num_scaling > 0, 5));
         var cleared = new HashSet<int>();
         Assert.True(Host.RunUntil(() =>
@@ -119,6 +126,62 @@ public class Sc01AttackTests
         Assert.Contains(Cell(s, p, -2, 0), cleared);
         Assert.DoesNotContain(Cell(s, p, 1, 2), cleared);
         Assert.DoesNotContain(Cell(s, p, -1, 2), cleared);
+    }
+
+    [Fact]
+    public void A_crossbow_on_the_window_s_top_row_or_right_column_clears_only_cells_of_the_window()
+    {
+        // level 1 one step down: its top row holds pieces; level 8: its right column does
+        foreach (var (level, column, row, step, ray) in new[] { (1, 7, 0, 1, (0, 1)), (8, 16, 5, -1, (0, -1)) })
+        {
+            var s = Sc01Board.Start(level);
+            if (level == 1) Sc01Board.StepDown(s, 2);
+            int p = s.Cell(column, row);
+            var window = Enumerable.Range(0, 11).SelectMany(r => Enumerable.Range(0, 17).Select(x => s.Cell(x, r))).ToHashSet();
+            var cleared = Fire(s, Place(s, 5, p, step));
+            Assert.Contains(Cell(s, p, ray.Item1, ray.Item2), cleared);
+            Assert.Subset(window, cleared);
+            Assert.False(s.trigger_lock.activeSelf);
+        }
+    }
+
+    /// <summary>Fires a selection of (8..10, 5) on level 1 whose first two cells hold bonus pieces of the kinds (0 a plain piece).</summary>
+    static HashSet<int> FireBonuses(int kind0, int kind1)
+    {
+        var s = Sc01Board.Start(1);
+        var span = Place(s, kind0, s.Cell(8, 5), 1);
+        s.Pcntr.Buf_Index[span[1]] = 10 * kind1 + 5;
+        s.Pcntr.mas_fishka[span[1]].GetComponent<sc01_fishka_class>().f_bomb = kind1;
+        var cleared = Fire(s, span);
+        Assert.False(s.trigger_lock.activeSelf);
+        return cleared;
+    }
+
+    [Fact]
+    public void Bonus_pieces_of_one_selection_fire_one_after_another_and_each_clears_what_it_clears_alone()
+    {
+        foreach (var (first, second) in new[] { (5, 5), (2, 1) })
+        {
+            var alone = FireBonuses(first, 0);
+            alone.UnionWith(FireBonuses(0, second));
+            Assert.Subset(FireBonuses(first, second), alone);
+        }
+    }
+
+    [Fact]
+    public void A_bonus_piece_swapped_into_a_group_of_4_fires_and_the_new_bonus_piece_goes_on_a_plain_cell()
+    {
+        var s = Sc01Board.Start(1);
+        var c = s.Pcntr;
+        int p = s.Cell(6, 5);
+        var b = c.Buf_Index;
+        // 5 5 5 at (6..8,5) and a bomb of colour 5 swapped in from (9,4)
+        b[p] = 5; b[p + 1] = 5; b[p + 2] = 5; b[p + 3] = 6; b[p + 3 - c.max_x] = 15;
+        c.mas_fishka[p + 3 - c.max_x].GetComponent<sc01_fishka_class>().f_bomb = 1;
+        var cleared = Fire(s, p + 3 - c.max_x, p + 3);
+        Assert.Contains(Cell(s, p + 3, 0, 2), cleared);
+        Assert.Contains(Cell(s, p + 3, 2, 0), cleared);
+        Assert.Equal(15, b[p]);
     }
 
     [Fact]

@@ -21,6 +21,16 @@ public static class Sc01Board
                 if (c.is_fishka(y * c.max_x + x)) c.Buf_Index[y * c.max_x + x] = 1 + (x + 2 * y) % 3;
     }
 
+    /// <summary>Sets the window and the camera at sub_level, on a level whose path goes down until then, and paints it.</summary>
+    public static void StepDown(Sc01Scene s, int sub_level)
+    {
+        var c = s.Pcntr;
+        c.sub_level = sub_level;
+        c.local_min_y += sub_level - 1; c.local_max_y += sub_level - 1;
+        s.kamera.transform.position = new Vector3(0, -c.local_min_y * c.Sdvig, s.kamera.transform.position.z);
+        Paint(s);
+    }
+
     /// <summary>Four window pieces in a line, the first three holding cell t: p, q, r, d.</summary>
     public static int[] Span(Sc01Scene s, int t)
     {

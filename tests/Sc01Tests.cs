@@ -49,10 +49,7 @@ public class Sc01Tests
         // the window one step before the path's first turn: entries 2 .. turn - 1 go down
         int turn = 2;
         while (s.Pinit.camera_direction[turn] == s.Pinit.camera_direction[turn - 1]) turn++;
-        c.sub_level = turn - 1;
-        c.local_min_y += turn - 2; c.local_max_y += turn - 2;
-        s.kamera.transform.position = new Vector3(0, -c.local_min_y * c.Sdvig, s.kamera.transform.position.z);
-        Sc01Board.Paint(s);
+        Sc01Board.StepDown(s, turn - 1);
         var span = Sc01Board.AnySpan(s);
         c.Buf_Index_plitka[span[0]] = 62;
         var before = (c.local_min_x, c.local_min_y);
