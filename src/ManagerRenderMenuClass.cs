@@ -28,10 +28,22 @@ public class ManagerRenderMenuClass : MonoBehaviour
     public int state; // 0 закрыто, 1 раскрываются части, 2 едут полосы, 3 открыто, 4 закрывается
     RenderMenuParameters curParams;
     int numBandsEnded;
+    GameObject[] menuObjs;  // части, полный снимок и фон
+    Vector3[] offsets;      // их смещения от камеры, как их поставила сцена
 
     void Awake()
     {
         Instance = this;
+    }
+
+    void Start()
+    {
+        menuObjs = new GameObject[parts.Length + 2];
+        parts.CopyTo(menuObjs, 0);
+        menuObjs[parts.Length] = full_image;
+        menuObjs[parts.Length + 1] = bg_options;
+        offsets = new Vector3[menuObjs.Length];
+        for (int i = 0; i < menuObjs.Length; i++) offsets[i] = menuObjs[i].transform.position - Camera.main.transform.position;
     }
 
     public static void SetReferenceTextureCamera(Camera cam)
@@ -56,6 +68,11 @@ public class ManagerRenderMenuClass : MonoBehaviour
         textureCamera.gameObject.SetActive(true);
         textureCamera.Render();
         textureCamera.gameObject.SetActive(false);
+
+        // меню - над текущим видом камеры, части снова целые
+        Vector3 kamera = Camera.main.transform.position;
+        for (int i = 0; i < m.menuObjs.Length; i++)
+            m.menuObjs[i].transform.position = new Vector3(kamera.x + m.offsets[i].x, kamera.y + m.offsets[i].y, m.menuObjs[i].transform.position.z);
 
         for (int i = 0; i < prm.countDivParts; i++)
         {

@@ -42,6 +42,32 @@ public class OptionsMenuTests
     }
 
     [Fact]
+    public void After_the_window_has_stepped_the_menu_opens_over_the_view_from_whole_parts_each_time_and_a_click_closes_it()
+    {
+        var s = Sc01Board.Start(1);
+        var c = s.Pcntr;
+        var m = s.Pmenu;
+        for (int k = 0; k < 3; k++) Sc01Board.PlayRun(s, Sc01Board.AnySpan(s));
+        var kamera = s.kamera.transform.position;
+        Assert.Equal(-3 * c.Sdvig, kamera.y, 3);
+        for (int open = 0; open < 2; open++)
+        {
+            Host.ClickWorld(s.Pkamera.button_menu.transform.position);
+            Assert.All(m.parts, p => Assert.Equal(kamera.x, p.transform.position.x, 3));
+            Assert.True(Host.RunUntil(() => m.state == 3, 5));
+            Assert.Equal(kamera.x - 6, m.parts[0].transform.position.x, 3);
+            Assert.Equal(kamera.x + 6, m.parts[1].transform.position.x, 3);
+            Assert.Equal(kamera.y + 2.7f, m.parts[0].transform.position.y, 3);
+            Assert.Equal((kamera.x, kamera.y), (m.bg_options.transform.position.x, m.bg_options.transform.position.y));
+            Host.ClickWorld(m.bg_options.transform.position);
+            Assert.True(Host.RunUntil(() => m.state == 0, 5));
+            Assert.False(ControlMouseEvents.IsMouseLocked(c.gameObject));
+        }
+        Sc01Board.ClickCell(s, s.Cell(8, 5));
+        Assert.Equal(s.Cell(8, 5), c.selected);
+    }
+
+    [Fact]
     public void Each_band_reports_its_end_once()
     {
         var s = Sc01Scene.Build(1);
