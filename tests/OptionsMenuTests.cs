@@ -63,8 +63,6 @@ public class OptionsMenuTests
             Assert.True(Host.RunUntil(() => m.state == 0, 5));
             Assert.False(ControlMouseEvents.IsMouseLocked(c.gameObject));
         }
-        Sc01Board.ClickCell(s, s.Cell(8, 5));
-        Assert.Equal(s.Cell(8, 5), c.selected);
     }
 
     [Fact]

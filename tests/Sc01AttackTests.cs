@@ -49,15 +49,25 @@ public class Sc01AttackTests
 
     static int Cell(Sc01Scene s, int p, int dx, int dy) => p + dx + dy * s.Pcntr.max_x;
 
+    /// <summary>5 5 5 at (6..8,5) and 6 at (9,5) on level 1; (9,4) holds the piece to swap in. Returns the cell (6,5).</summary>
+    static int ArrangeGroupOf4(Sc01Scene s, int swapped)
+    {
+        var c = s.Pcntr;
+        int p = s.Cell(6, 5);
+        var b = c.Buf_Index;
+        b[p] = 5; b[p + 1] = 5; b[p + 2] = 5; b[p + 3] = 6; b[p + 3 - c.max_x] = swapped;
+        c.mas_fishka[p + 3 - c.max_x].GetComponent<sc01_fishka_class>().f_bomb = swapped / 10;
+        return p;
+    }
+
     [Fact]
     public void A_group_of_4_leaves_a_bomb_piece_on_the_swapped_cell()
     {
         var s = Sc01Board.Start(1);
         var c = s.Pcntr;
-        int p = s.Cell(6, 5);
         var b = c.Buf_Index;
-        // 5 5 5 at (6..8,5) after the swap of (9,4)<->(9,5): a row of four with (9,5)
-        b[p] = 5; b[p + 1] = 5; b[p + 2] = 5; b[p + 3] = 6; b[p + 3 - c.max_x] = 5;
+        // the swap of (9,4)<->(9,5) makes a row of four with (9,5)
+        int p = ArrangeGroupOf4(s, 5);
         Sc01Board.ClickCell(s, p + 3 - c.max_x);
         Sc01Board.ClickCell(s, p + 3);
         Assert.True(Host.RunUntil(() => c.num_scaling > 0, 5));
@@ -173,11 +183,9 @@ public class Sc01AttackTests
     {
         var s = Sc01Board.Start(1);
         var c = s.Pcntr;
-        int p = s.Cell(6, 5);
         var b = c.Buf_Index;
-        // 5 5 5 at (6..8,5) and a bomb of colour 5 swapped in from (9,4)
-        b[p] = 5; b[p + 1] = 5; b[p + 2] = 5; b[p + 3] = 6; b[p + 3 - c.max_x] = 15;
-        c.mas_fishka[p + 3 - c.max_x].GetComponent<sc01_fishka_class>().f_bomb = 1;
+        // a bomb of colour 5 swapped in from (9,4)
+        int p = ArrangeGroupOf4(s, 15);
         var cleared = Fire(s, p + 3 - c.max_x, p + 3);
         Assert.Contains(Cell(s, p + 3, 0, 2), cleared);
         Assert.Contains(Cell(s, p + 3, 2, 0), cleared);
