@@ -13,6 +13,12 @@ public class RFX4_RotateAround : MonoBehaviour {
 
 	public float LifeTime = 1;
 
+	private Vector3 startRotateVector;
+
+	void Awake () {
+		startRotateVector = RotateVector;
+	}
+
 	// Use this for initialization
 	void Start () {
 		t = transform;
@@ -23,8 +29,9 @@ public class RFX4_RotateAround : MonoBehaviour {
 	{
 		currentTime = 0;
 		if (t != null) t.rotation = rotation;
-		// Compounds on every enable, including the first: a speed of 10 becomes 17, then 28.9.
-		RotateVector *= 1.7f;
+		// Every enable, the first included, takes 1.7 times the vector set before the object woke:
+		// a speed of 10 becomes 17 and stays 17.
+		RotateVector = startRotateVector * 1.7f;
 	}
 	
 	// Update is called once per frame

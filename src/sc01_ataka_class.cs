@@ -242,7 +242,7 @@ public GameObject obj_control_particle;
    if (num_flag==0) {
    num_move_arbalet++;
    x7= Pcntr.Xpos_kletka[vnum] ;
-   y7= Pcntr.Ypos_kletka[vnum] + Pcntr.Sdvig;
+   y7= Pcntr.Ypos_kletka[vnum] - Pcntr.Sdvig;
    GameObject arbalet3 = Instantiate(strelka_arbalet_temp) as GameObject;
    arbalet3.transform.rotation=Quaternion.Euler(0, 0, 180);
    arbalet3.GetComponent<sc01_strelka_class>().pos_begin = new Vector3(v1, v2, arbalet3.transform.position.z);
@@ -269,7 +269,7 @@ public GameObject obj_control_particle;
    if (num_flag==0) {
    num_move_arbalet++;
    x8= Pcntr.Xpos_kletka[vnum] ;
-   y8= Pcntr.Ypos_kletka[vnum] - Pcntr.Sdvig;
+   y8= Pcntr.Ypos_kletka[vnum] + Pcntr.Sdvig;
    GameObject arbalet4 = Instantiate(strelka_arbalet_temp) as GameObject;
    arbalet4.transform.rotation=Quaternion.Euler(0, 0, 0);
    arbalet4.GetComponent<sc01_strelka_class>().pos_begin = new Vector3(v1, v2, arbalet4.transform.position.z);

@@ -150,10 +150,11 @@ public class sc01_help_class: MonoBehaviour
                         // the candidate row including the newly appended word.
                         textMesNewRow.text = firstStepinRow;
 
-                        // Accept the word while the rendered width stays under maxSizeHelpTextMg.
-                        // secondStepinRow keeps the last text that fit, so it can be restored when
-                        // the next word overflows.
-                        if (tps.bounds.size.x < maxSizeHelpTextMg)
+                        // Accept the word while the rendered width stays under maxSizeHelpTextMg,
+                        // and always as the first word of a row, so a word wider than the row gets
+                        // a row of its own. secondStepinRow keeps the last text that fit, so it can
+                        // be restored when the next word overflows.
+                        if (tps.bounds.size.x < maxSizeHelpTextMg || string.IsNullOrEmpty(secondStepinRow))
                         {
                             j++;
                             secondStepinRow = firstStepinRow;
@@ -221,7 +222,7 @@ public class sc01_help_class: MonoBehaviour
 
                         textMesNewRow.text = firstStepinRow;
 
-                        if (tps.bounds.size.x < maxSizeHelpTextMg)
+                        if (tps.bounds.size.x < maxSizeHelpTextMg || string.IsNullOrEmpty(secondStepinRow))
                         {
                             j++;
                             secondStepinRow = firstStepinRow;
@@ -287,7 +288,7 @@ public class sc01_help_class: MonoBehaviour
 
                         textMesNewRow.text = firstStepinRow;
 
-                        if (tps.bounds.size.x < maxSizeHelpTextMg)
+                        if (tps.bounds.size.x < maxSizeHelpTextMg || string.IsNullOrEmpty(secondStepinRow))
                         {
                             j++;
                             secondStepinRow = firstStepinRow;
@@ -353,7 +354,7 @@ public class sc01_help_class: MonoBehaviour
 
                         textMesNewRow.text = firstStepinRow;
 
-                        if (tps.bounds.size.x < maxSizeHelpTextMg)
+                        if (tps.bounds.size.x < maxSizeHelpTextMg || string.IsNullOrEmpty(secondStepinRow))
                         {
                             j++;
                             secondStepinRow = firstStepinRow;
@@ -419,7 +420,7 @@ public class sc01_help_class: MonoBehaviour
 
                         textMesNewRow.text = firstStepinRow;
 
-                        if (tps.bounds.size.x < maxSizeHelpTextMg)
+                        if (tps.bounds.size.x < maxSizeHelpTextMg || string.IsNullOrEmpty(secondStepinRow))
                         {
                             j++;
                             secondStepinRow = firstStepinRow;

@@ -8,7 +8,7 @@ public class EffectsTests
     public EffectsTests() { Host.Reset(); }
 
     [Fact]
-    public void RotateAround_turns_by_its_vector_over_time_and_stops_after_its_life()
+    public void RotateAround_turns_by_its_vector_over_time_stops_after_its_life_and_keeps_its_speed_when_enabled_again()
     {
         var g = new GameObject("effect");
         g.SetActive(false);
@@ -25,6 +25,11 @@ public class EffectsTests
         Assert.InRange(stopped, 170f * 0.5f - 4f, 170f * 0.5f + 4f);
         Host.RunSeconds(0.5f);
         Assert.Equal(stopped, g.transform.rotation.eulerAngles.z, 3);
+        // enabled again, as a pooled effect is: the same speed from its first rotation
+        g.SetActive(false);
+        g.SetActive(true);
+        Host.RunSeconds(0.2f);
+        Assert.InRange(g.transform.rotation.eulerAngles.z, 170f * 0.2f - 4f, 170f * 0.2f + 4f);
     }
 
     [Fact]

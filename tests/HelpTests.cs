@@ -62,13 +62,15 @@ public class HelpTests
     }
 
     [Fact]
-    public void A_tag_missing_from_the_file_adds_no_rows()
+    public void A_tag_missing_from_the_file_adds_no_rows_and_a_word_wider_than_the_panel_gets_a_row_of_its_own()
     {
         string root = Resources.Root;
         string dir = Path.Combine(Path.GetTempPath(), "help_missing_tag", "Xml");
         Directory.CreateDirectory(dir);
         var doc = XDocument.Load(Path.Combine(root, "Xml", "minigame_help.xml"));
         doc.Root.Element("help_stroka3").Remove();
+        string wide = new string('w', 200);
+        doc.Root.Element("help_stroka4").SetAttributeValue("text", "a " + wide + " b");
         doc.Save(Path.Combine(dir, "minigame_help.xml"));
         try
         {
@@ -76,7 +78,7 @@ public class HelpTests
             var s = OpenHelp();
             Assert.Empty(s.Phelp.List_help_stroka_3);
             Assert.NotEmpty(s.Phelp.List_help_stroka_2);
-            Assert.NotEmpty(s.Phelp.List_help_stroka_4);
+            Assert.Equal(new[] { "a", wide, "b" }, s.Phelp.List_help_stroka_4.Select(g => g.GetComponent<TextMesh>().text));
         }
         finally
         {

@@ -27,6 +27,9 @@ public class Sc01AttackTests
     /// <summary>Plays the swap and returns every cell emptied before the fall; the fall comes once, after the attack.</summary>
     static HashSet<int> Fire(Sc01Scene s, int[] span) => Fire(s, span[2], span[3]);
 
+    /// <summary>The crossbow bolts seen in flight during the last Fire.</summary>
+    static readonly HashSet<sc01_strelka_class> Bolts = new HashSet<sc01_strelka_class>();
+
     static HashSet<int> Fire(Sc01Scene s, int from, int to)
     {
         var c = s.Pcntr;
@@ -34,9 +37,11 @@ public class Sc01AttackTests
         Sc01Board.ClickCell(s, to);
         Assert.True(Host.RunUntil(() => c.num_scaling > 0, 5));
         var cleared = new HashSet<int>();
+        Bolts.Clear();
         Assert.True(Host.RunUntil(() =>
         {
             for (int cell = 0; cell <= c.max_index; cell++) if (c.Buf_Index[cell] == 0) cleared.Add(cell);
+            Bolts.UnionWith(Host.AllObjects.Where(g => g.activeInHierarchy).Select(g => g.GetComponent<sc01_strelka_class>()).Where(b => b != null));
             Assert.InRange(c.uslovie_padeniya, 0, 9);
             return c.num_move > 0;
         }, 10));
@@ -129,6 +134,8 @@ public class Sc01AttackTests
     {
         var (s, span) = Arrange(5);
         int p = span[0];
+        var c = s.Pcntr;
+        float left = c.Xpos_kletka[s.Cell(0, 0)], right = c.Xpos_kletka[s.Cell(16, 0)], top = c.Ypos_kletka[s.Cell(0, 0)], bottom = c.Ypos_kletka[s.Cell(0, 10)];
         var cleared = Fire(s, span);
         foreach (var (dx, dy) in new[] { (1, 0), (-1, 0), (0, 1), (0, -1), (1, 1), (1, -1), (-1, 1), (-1, -1) })
             Assert.Contains(Cell(s, p, dx, dy), cleared);
@@ -136,6 +143,9 @@ public class Sc01AttackTests
         Assert.Contains(Cell(s, p, -2, 0), cleared);
         Assert.DoesNotContain(Cell(s, p, 1, 2), cleared);
         Assert.DoesNotContain(Cell(s, p, -1, 2), cleared);
+        // each bolt flies one cell past its ray's last cell, onto the window's edge
+        Assert.Equal(8, Bolts.Count);
+        Assert.All(Bolts, b => Assert.True(new[] { Math.Abs(b.pos_end.x - left), Math.Abs(b.pos_end.x - right), Math.Abs(b.pos_end.y - top), Math.Abs(b.pos_end.y - bottom) }.Min() < 0.01f, $"{b.pos_end}"));
     }
 
     [Fact]
