@@ -198,7 +198,7 @@ public partial class sc01_init_class : MonoBehaviour
 		Pcntr.buf_cvetok_place[5]=1079;
 		Pcntr.buf_cvetok_place[6]=1742;
 		Pcntr.buf_cvetok_place[7]=2329;
-		Pcntr.buf_cvetok_place[8]=2301;
+		Pcntr.buf_cvetok_place[8]=2639;
 		Pcntr.buf_cvetok_place[9]=1381;
 		
 		// Only mode 0 gets zero for every flower. Any other value of game_mode takes the strategic

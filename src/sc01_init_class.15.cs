@@ -47,7 +47,7 @@ public partial class sc01_init_class : MonoBehaviour
 			Pcntr.buf_cvetok_board [1, 1] = 1578;
 			Pcntr.buf_cvetok_board [1, 2] = 1579;
 			Pcntr.buf_cvetok_board [1, 3] = 1645;
-			Pcntr.buf_cvetok_board [1, 4] = 1743;
+			Pcntr.buf_cvetok_board [1, 4] = 1713;
 			// Each new flower's setup repeats the same order: mark its four cells, place its
 			// sprite, then list its neighbour cells.
 			Pcntr.Buf_Index[2329]=93;

@@ -251,7 +251,7 @@ public partial class sc01_init_class : MonoBehaviour {
 		for (i = 505; i <= 639; i += 67) {
 				Pcntr.Buf_Index [i] = 92;
 		}
-		for (i = 506; i <= 507; i += 67) {
+		for (i = 506; i <= 640; i += 67) {
 				Pcntr.Buf_Index [i] = 92;
 		}
 		for (i = 507; i <= 641; i += 67) {

@@ -270,14 +270,13 @@ public partial class sc01_init_class : MonoBehaviour
       Pcntr.Buf_Index_plitka[i] = 62;
       i++;
     }
-    // This range runs through 1158 and overlaps both strips above (613 to 627 and 1089 to 1103).
-    // Every floor entry from 546 to 1158 ends up as 62, including the 61 cells of rows 8 to 14 set
-    // above.
+    // Column 2 from row 8 (546) down to row 17 (1158), one row (68 cells) a step: with the rows 9
+    // and 16 strips above it marks the middle of the band with 62.
     i = 546;
     while (i <= 1158)
     {
       Pcntr.Buf_Index_plitka[i] = 62;
-      i++;
+      i += 68;
     }
     Pcntr.Buf_Index[1231] = 0;
     Pcntr.Buf_Index[1232] = 0;

@@ -172,10 +172,10 @@ public partial class sc01_init_class : MonoBehaviour {
 		Pcntr.buf_cvetok_place[1] = 461;
 		Pcntr.buf_cvetok_place[2] = 937;
 		Pcntr.buf_cvetok_place[3] = 1120;
-		Pcntr.buf_cvetok_place[4] = 1331;
+		Pcntr.buf_cvetok_place[4] = 1332;
 		Pcntr.buf_cvetok_place[5] = 1806;
-		Pcntr.buf_cvetok_place[6] = 1826;
-		Pcntr.buf_cvetok_place[7] = 1921;
+		Pcntr.buf_cvetok_place[6] = 1860;
+		Pcntr.buf_cvetok_place[7] = 1922;
 		Pcntr.buf_cvetok_place[8] = 2361;
 		Pcntr.buf_cvetok_place[9] = 3183;
 

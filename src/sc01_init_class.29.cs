@@ -306,7 +306,7 @@ public partial class sc01_init_class : MonoBehaviour {
 		for (i = 3070; i <= 3075; i++) {
 			Pcntr.Buf_Index [i] = 92;
 		}
-		// Columns 8 and 12 from row 47 down to row 53 become 92.
+		// Column 8 from row 47 and column 12 from row 48 down to row 53 become 92.
 		for (i = 3204; i <= 3612; i+=68) {
 			Pcntr.Buf_Index [i] = 92;
 		}

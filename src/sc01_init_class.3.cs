@@ -234,7 +234,7 @@ public partial class sc01_init_class : MonoBehaviour {
 			Pcntr.Buf_Index[i] = 62;
 		}
 
-		for (i = 276; i<=287; i++){
+		for (i = 276; i<=286; i++){
 			Pcntr.Buf_Index[i] = 63;
 		}
 

@@ -560,15 +560,14 @@ public partial class sc01_init_class : MonoBehaviour {
 		Pcntr.Buf_Index[2037] = 93;
 		Pcntr.Buf_Index[2038] = 93;
 
-		// buf_cvetok_place[k] is one cell inside flower k's 2x2 block, such as 321 = 320 + 1. For
-		// flower 6, 1743 is outside the block that starts at 1792.
+		// buf_cvetok_place[k] is one cell inside flower k's 2x2 block, such as 321 = 320 + 1.
 		Pcntr.buf_cvetok_place[0] = 321;
 		Pcntr.buf_cvetok_place[1] = 1027;
 		Pcntr.buf_cvetok_place[2] = 641;
 		Pcntr.buf_cvetok_place[3] = 955;
 		Pcntr.buf_cvetok_place[4] = 1221;
 		Pcntr.buf_cvetok_place[5] = 1620;
-		Pcntr.buf_cvetok_place[6] = 1743;
+		Pcntr.buf_cvetok_place[6] = 1843;
 		Pcntr.buf_cvetok_place[7] = 2157;
 		Pcntr.buf_cvetok_place[8] = 1813;
 		Pcntr.buf_cvetok_place[9] = 2178;

@@ -326,9 +326,9 @@ public partial class sc01_init_class : MonoBehaviour {
 	        // Индексы центральных клеток на которых стоят горшки (index_kletka) //
 	            
 	            Pcntr.buf_cvetok_place [0] = 388;
-	            Pcntr.buf_cvetok_place [1] = 685;
+	            Pcntr.buf_cvetok_place [1] = 686;
 	            Pcntr.buf_cvetok_place [2] = 694;
-	            Pcntr.buf_cvetok_place [3] = 434;
+	            Pcntr.buf_cvetok_place [3] = 435;
 	            Pcntr.buf_cvetok_place [4] = 810;
 	            Pcntr.buf_cvetok_place [5] = 1219;
 	            Pcntr.buf_cvetok_place [6] = 1447;

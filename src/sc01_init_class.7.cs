@@ -582,8 +582,7 @@ public partial class sc01_init_class : MonoBehaviour {
 
         Pcntr.buf_cvetok_board[1, 2] = 51 * 15 + 12 + 1;
         Pcntr.buf_cvetok_board[1, 3] = 51 * 15 + 13 + 1;
-        // This writes the same slot [1, 3] as the previous line, so only 51*15+14+1 stays in it.
-        Pcntr.buf_cvetok_board[1, 3] = 51 * 15 + 14 + 1;
+        Pcntr.buf_cvetok_board[1, 4] = 51 * 15 + 14 + 1;
 
     Pcntr.Buf_Index[51 * 21 + 0 + 1] = 93;
     Pcntr.Buf_Index[51 * 21 + 1 + 1] = 93;

@@ -296,7 +296,7 @@ public void sc01_init_level_01()
 
      //горизонталь
 
-     for (i=0;i<=929;i++)
+     for (i=0;i<=934;i++)
         {
           //обнуляем буфер
 
@@ -630,7 +630,8 @@ public void sc01_init_cvetok_01()
      Pcntr.buf_cvetok_board[1,0]=180;
      Pcntr.buf_cvetok_board[1,1]=197;
      Pcntr.buf_cvetok_board[1,2]=214;
-     Pcntr.buf_cvetok_board[1,3]=294;
+     // Bed 1 has six neighbour cells, so slot 3 stays unused (0) like the empty slots of other beds.
+     Pcntr.buf_cvetok_board[1,3]=0;
      Pcntr.buf_cvetok_board[1,4]=231;
      Pcntr.buf_cvetok_board[1,5]=232;
      Pcntr.buf_cvetok_board[1,6]=233;

@@ -35,6 +35,8 @@ public class Sc01Tests
                 }
             }
             Assert.True(pieces > 10, $"level {level}: {pieces} pieces in the window");
+            // level 20's band of floor 61 has 62 down its middle: column 2 and rows 9 and 16
+            if (level == 20) Assert.Equal(new[] { 61, 62, 61, 62, 61 }, new[] { 8 * 68 + 1, 8 * 68 + 2, 8 * 68 + 3, 9 * 68 + 3, 12 * 68 + 3 }.Select(n => c.Buf_Index_plitka[n]));
             Assert.Equal(c.Xpos_kletka[1] - c.Xpos_kletka[0], c.Sdvig, 4);
             Assert.Equal(0f, c.Xpos_kletka[8] + c.Xpos_kletka[c.max_x * 10 + 8], 3);
             Assert.Equal(0f, c.Ypos_kletka[c.max_x * 5], 3);
@@ -145,7 +147,7 @@ public class Sc01Tests
     }
 
     [Fact]
-    public void A_flower_blooms_when_one_of_its_listed_cells_is_removed()
+    public void A_flower_blooms_when_one_of_its_listed_cells_is_removed_and_no_other_bed_does()
     {
         var s = Sc01Board.Start(1);
         var c = s.Pcntr;
@@ -161,6 +163,15 @@ public class Sc01Tests
         Assert.All(c.mas_cvetok_small, f => Assert.False(f.activeSelf));
         Sc01Board.PlayRun(s, span);
         Assert.True(c.mas_cvetok_small[k].activeSelf);
+
+        // level 1: 292..294 beside bed 2 alone; level 13: 1711..1713, 1713 left of bed 1
+        foreach (var (level, sub_level, cells, bed) in new[] { (1, 8, new[] { 292, 293, 294, 295 }, 2), (13, 19, new[] { 1713, 1712, 1711, 1710 }, 1) })
+        {
+            s = Sc01Board.Start(level);
+            Sc01Board.StepDown(s, sub_level);
+            Sc01Board.PlayRun(s, cells);
+            Assert.Equal(new[] { bed }, Enumerable.Range(0, 10).Where(b => s.Pcntr.mas_cvetok_small[b].activeSelf));
+        }
     }
 
     [Fact]
