@@ -34,7 +34,7 @@ public class control_effect_clearit3_class : MonoBehaviour {
     /// <summary>Копия темплэйта в точке pos, убирается через lifetime секунд.</summary>
     public static GameObject Activate(GameObject temp, Vector3 pos, float lifetime)
     {
-        GameObject obj = Instantiate(temp) as GameObject;
+        GameObject obj = Instantiate(temp);
         obj.transform.position = pos;
         obj.SetActive(true);
         Destroy(obj, lifetime);

@@ -187,7 +187,7 @@ public GameObject obj_control_particle;
    // final piece it hits.
    x5= Pcntr.Xpos_kletka[vnum] + Pcntr.Sdvig;
    y5= Pcntr.Ypos_kletka[vnum];
-   GameObject arbalet1 = Instantiate(strelka_arbalet_temp) as GameObject;
+   GameObject arbalet1 = Instantiate(strelka_arbalet_temp);
    arbalet1.transform.rotation=Quaternion.Euler(0, 0, -90);
    arbalet1.GetComponent<sc01_strelka_class>().pos_begin = new Vector3(v1, v2, arbalet1.transform.position.z);
    arbalet1.GetComponent<sc01_strelka_class>().pos_end = new Vector3(x5, y5, arbalet1.transform.position.z);
@@ -215,7 +215,7 @@ public GameObject obj_control_particle;
    num_move_arbalet++;
    x6= Pcntr.Xpos_kletka[vnum] - Pcntr.Sdvig;
    y6= Pcntr.Ypos_kletka[vnum];
-   GameObject arbalet2 = Instantiate(strelka_arbalet_temp) as GameObject;
+   GameObject arbalet2 = Instantiate(strelka_arbalet_temp);
    arbalet2.transform.rotation=Quaternion.Euler(0, 0, 90);
    arbalet2.GetComponent<sc01_strelka_class>().pos_begin = new Vector3(v1, v2, arbalet2.transform.position.z);
    arbalet2.GetComponent<sc01_strelka_class>().pos_end = new Vector3(x6, y6, arbalet2.transform.position.z);
@@ -243,7 +243,7 @@ public GameObject obj_control_particle;
    num_move_arbalet++;
    x7= Pcntr.Xpos_kletka[vnum] ;
    y7= Pcntr.Ypos_kletka[vnum] - Pcntr.Sdvig;
-   GameObject arbalet3 = Instantiate(strelka_arbalet_temp) as GameObject;
+   GameObject arbalet3 = Instantiate(strelka_arbalet_temp);
    arbalet3.transform.rotation=Quaternion.Euler(0, 0, 180);
    arbalet3.GetComponent<sc01_strelka_class>().pos_begin = new Vector3(v1, v2, arbalet3.transform.position.z);
    arbalet3.GetComponent<sc01_strelka_class>().pos_end = new Vector3(x7, y7, arbalet3.transform.position.z);
@@ -270,7 +270,7 @@ public GameObject obj_control_particle;
    num_move_arbalet++;
    x8= Pcntr.Xpos_kletka[vnum] ;
    y8= Pcntr.Ypos_kletka[vnum] + Pcntr.Sdvig;
-   GameObject arbalet4 = Instantiate(strelka_arbalet_temp) as GameObject;
+   GameObject arbalet4 = Instantiate(strelka_arbalet_temp);
    arbalet4.transform.rotation=Quaternion.Euler(0, 0, 0);
    arbalet4.GetComponent<sc01_strelka_class>().pos_begin = new Vector3(v1, v2, arbalet4.transform.position.z);
    arbalet4.GetComponent<sc01_strelka_class>().pos_end = new Vector3(x8, y8, arbalet4.transform.position.z);
@@ -297,7 +297,7 @@ public GameObject obj_control_particle;
    num_move_arbalet++;
    x1= Pcntr.Xpos_kletka[vnum] - Pcntr.Sdvig;
    y1= Pcntr.Ypos_kletka[vnum] + Pcntr.Sdvig;
-   GameObject arbalet5 = Instantiate(strelka_arbalet_temp) as GameObject;
+   GameObject arbalet5 = Instantiate(strelka_arbalet_temp);
    arbalet5.transform.rotation=Quaternion.Euler(0, 0, 45);
    arbalet5.GetComponent<sc01_strelka_class>().pos_begin = new Vector3(v1, v2, arbalet5.transform.position.z);
    arbalet5.GetComponent<sc01_strelka_class>().pos_end = new Vector3(x1, y1, arbalet5.transform.position.z);
@@ -323,7 +323,7 @@ public GameObject obj_control_particle;
    num_move_arbalet++;
    x2= Pcntr.Xpos_kletka[vnum] + Pcntr.Sdvig;
    y2= Pcntr.Ypos_kletka[vnum] + Pcntr.Sdvig;
-   GameObject arbalet6 = Instantiate(strelka_arbalet_temp) as GameObject;
+   GameObject arbalet6 = Instantiate(strelka_arbalet_temp);
    arbalet6.transform.rotation=Quaternion.Euler(0, 0, -45);
    arbalet6.GetComponent<sc01_strelka_class>().pos_begin = new Vector3(v1, v2, arbalet6.transform.position.z);
    arbalet6.GetComponent<sc01_strelka_class>().pos_end = new Vector3(x2, y2, arbalet6.transform.position.z);
@@ -349,7 +349,7 @@ public GameObject obj_control_particle;
    num_move_arbalet++;
    x3= Pcntr.Xpos_kletka[vnum] + Pcntr.Sdvig;
    y3= Pcntr.Ypos_kletka[vnum] - Pcntr.Sdvig;
-   GameObject arbalet7 = Instantiate(strelka_arbalet_temp) as GameObject;
+   GameObject arbalet7 = Instantiate(strelka_arbalet_temp);
    arbalet7.transform.rotation=Quaternion.Euler(0, 0, -135);
    arbalet7.GetComponent<sc01_strelka_class>().pos_begin = new Vector3(v1, v2, arbalet7.transform.position.z);
    arbalet7.GetComponent<sc01_strelka_class>().pos_end = new Vector3(x3, y3, arbalet7.transform.position.z);
@@ -375,7 +375,7 @@ public GameObject obj_control_particle;
    num_move_arbalet++;
    x4= Pcntr.Xpos_kletka[vnum] - Pcntr.Sdvig;
    y4= Pcntr.Ypos_kletka[vnum] - Pcntr.Sdvig;
-   GameObject arbalet8 = Instantiate(strelka_arbalet_temp) as GameObject;
+   GameObject arbalet8 = Instantiate(strelka_arbalet_temp);
    arbalet8.transform.rotation=Quaternion.Euler(0, 0, 135);
    arbalet8.GetComponent<sc01_strelka_class>().pos_begin = new Vector3(v1, v2, arbalet8.transform.position.z);
    arbalet8.GetComponent<sc01_strelka_class>().pos_end = new Vector3(x4, y4, arbalet8.transform.position.z);
@@ -714,7 +714,7 @@ public GameObject obj_control_particle;
   Pcntr.delete_plitka(Pcntr.Index_Place,1);
   
   int numb2;
-  GameObject instBeam = Instantiate(vzryv_temp) as GameObject;
+  GameObject instBeam = Instantiate(vzryv_temp);
   instBeam.SetActive(true);
   instBeam.transform.position=new Vector3(Pcntr.Xpos_kletka[Pcntr.Index_Place], Pcntr.Ypos_kletka[Pcntr.Index_Place], 180.0f);
   instBeam.GetComponent<sc01_vzryv_anim_class>().flag=1;
@@ -753,7 +753,7 @@ public GameObject obj_control_particle;
     Pcntr.delete_plitka(Pcntr.Buf_ident[a],1);
     
     Color vr_col;
-    GameObject instCrash = Instantiate(ball_crash) as GameObject;
+    GameObject instCrash = Instantiate(ball_crash);
     instCrash.SetActive(true);
     instCrash.transform.position=new Vector3(Pcntr.Xpos_kletka[Pcntr.Buf_ident[a]], Pcntr.Ypos_kletka[Pcntr.Buf_ident[a]], 182.0f);
     vr_col=instCrash.GetComponent<SpriteRenderer>().color;
@@ -830,13 +830,13 @@ public GameObject obj_control_particle;
   Pcntr.mas_fishka[Pcntr.Index_Place].GetComponent<sc01_fishka_class>().f_bomb=0;
   Pcntr.delete_plitka(Pcntr.Index_Place,1);
   
-  GameObject instBeam_hor = Instantiate(vzryv_hor_temp) as GameObject;
+  GameObject instBeam_hor = Instantiate(vzryv_hor_temp);
   instBeam_hor.SetActive(true);
   // Horizontal beam x is taken from the middle column of the top stored row (index
   // (max-min)/2+min). For example, with local_min_x 1 and local_max_x 8 it uses cell 4.
   instBeam_hor.transform.position=new Vector3(Pcntr.Xpos_kletka[(Pcntr.local_max_x-Pcntr.local_min_x)/2+Pcntr.local_min_x], Pcntr.Ypos_kletka[Pcntr.Index_Place], 180.0f);
   instBeam_hor.GetComponent<sc01_molniya_anim_class>().flag=1;
-  GameObject instBeam_ver = Instantiate(vzryv_ver_temp) as GameObject;
+  GameObject instBeam_ver = Instantiate(vzryv_ver_temp);
   instBeam_ver.SetActive(true);
   // The vertical beam's y comes from cell (rows/2)*max_x + 1 + local_min_y*max_x. Only the row
   // matters here, because x is taken from the attacking cell.
@@ -883,7 +883,7 @@ public GameObject obj_control_particle;
      Pcntr.mas_fishka[Pcntr.Buf_ident[a]].transform.localScale= new Vector3(0.01f, 0.01f, 1.0f);
      Pcntr.delete_plitka(Pcntr.Buf_ident[a],1);
      Color vr_col;
-     GameObject instBeam = Instantiate(ball_crash) as GameObject;
+     GameObject instBeam = Instantiate(ball_crash);
      instBeam.SetActive(true);
      instBeam.transform.position=new Vector3(Pcntr.Xpos_kletka[Pcntr.Buf_ident[a]], Pcntr.Ypos_kletka[Pcntr.Buf_ident[a]], 182.0f);
      vr_col=instBeam.GetComponent<SpriteRenderer>().color;
@@ -943,7 +943,7 @@ public GameObject obj_control_particle;
    ManagerPackOperation.RemoveFromQueueScalingPack (Pcntr.mas_fishka[Buf_ident_arbalet[a]]);
    Pcntr.mas_fishka[Buf_ident_arbalet[a]].transform.localScale= new Vector3(0.01f, 0.01f, 1.0f);
    Color vr_col;
-   GameObject instBeam = Instantiate(ball_crash) as GameObject;
+   GameObject instBeam = Instantiate(ball_crash);
    instBeam.SetActive(true);
    instBeam.transform.position=new Vector3(Pcntr.Xpos_kletka[Buf_ident_arbalet[a]], Pcntr.Ypos_kletka[Buf_ident_arbalet[a]], 182.0f);
    vr_col=instBeam.GetComponent<SpriteRenderer>().color;
@@ -1215,7 +1215,7 @@ public GameObject obj_control_particle;
   Pcntr.mas_fishka[number].transform.localScale= new Vector3(0.01f, 0.01f, 1.0f); 
   Color vr_col;
 
-  GameObject instBeam = Instantiate(stena_crash) as GameObject;
+  GameObject instBeam = Instantiate(stena_crash);
   instBeam.SetActive(true);
   instBeam.transform.position=new Vector3(Pcntr.Xpos_kletka[number], Pcntr.Ypos_kletka[number], 182.0f);
   
@@ -1250,7 +1250,7 @@ public GameObject obj_control_particle;
   }
   Color vr_col;
 
-  GameObject instBeam = Instantiate(stena_crash) as GameObject;
+  GameObject instBeam = Instantiate(stena_crash);
   instBeam.SetActive(true);
   instBeam.transform.position=new Vector3(Pcntr.Xpos_kletka[number], Pcntr.Ypos_kletka[number], 182.0f);
   
@@ -1289,7 +1289,7 @@ public GameObject obj_control_particle;
   }
   Color vr_col;
 
-  GameObject instBeam = Instantiate(stena_crash) as GameObject;
+  GameObject instBeam = Instantiate(stena_crash);
   instBeam.SetActive(true);
   instBeam.transform.position=new Vector3(Pcntr.Xpos_kletka[number], Pcntr.Ypos_kletka[number], 182.0f);
   
@@ -1329,7 +1329,7 @@ public GameObject obj_control_particle;
   }
   Color vr_col;
 
-  GameObject instBeam = Instantiate(stena_crash) as GameObject;
+  GameObject instBeam = Instantiate(stena_crash);
   instBeam.SetActive(true);
   instBeam.transform.position=new Vector3(Pcntr.Xpos_kletka[number], Pcntr.Ypos_kletka[number], 182.0f);
   
@@ -1355,7 +1355,7 @@ public GameObject obj_control_particle;
    Pcntr.Buf_Index[number]=0;
    Pcntr.mas_fishka[number].transform.localScale= new Vector3(0.01f, 0.01f, 1.0f); 
    Color vr_col;
-   GameObject instBeam = Instantiate(stena_crash) as GameObject;
+   GameObject instBeam = Instantiate(stena_crash);
    instBeam.SetActive(true);
    instBeam.transform.position=new Vector3(Pcntr.Xpos_kletka[number], Pcntr.Ypos_kletka[number], 182.0f);
    vr_col.r=0.68f;
@@ -1422,7 +1422,7 @@ public GameObject obj_control_particle;
          Pcntr.num_ident+=1;
         }
        
-        GameObject instBeam = Instantiate(vzryv_temp) as GameObject;
+        GameObject instBeam = Instantiate(vzryv_temp);
         instBeam.SetActive(true);
         // The explosion sprite is placed on the attacking piece's cell, not on the 72 block. One
         // sprite is spawned per 72 found.
@@ -1812,7 +1812,7 @@ public GameObject obj_control_particle;
   {
    float svetx=0.0f;
    float svety=0.0f;
-   GameObject instBeam = Instantiate(svet_temp) as GameObject;
+   GameObject instBeam = Instantiate(svet_temp);
    instBeam.transform.position=new Vector3(svetx, svety, 180.0f);
    instBeam.SetActive(true);
    instBeam.GetComponent<sc01_svet_class>().pos_begin=instBeam.transform.position;
@@ -1848,7 +1848,7 @@ public GameObject obj_control_particle;
     // 62 becomes 60, and 63 becomes 61.
     sc01_stena_processing(place, 1);
     Color vr_col;
-    GameObject instBeam = Instantiate(ball_crash) as GameObject;
+    GameObject instBeam = Instantiate(ball_crash);
     instBeam.SetActive(true);
     instBeam.transform.position=new Vector3(Pcntr.Xpos_kletka[place], Pcntr.Ypos_kletka[place], 182.0f);
     vr_col=instBeam.GetComponent<SpriteRenderer>().color;

@@ -133,7 +133,7 @@ public class sc01_control_class : MonoBehaviour
     // фишка или стена в клетке place, из темплэйта
     GameObject sc01_new_fishka(int place)
     {
-        GameObject obj = Instantiate(fishka_temp) as GameObject;
+        GameObject obj = Instantiate(fishka_temp);
         obj.SetActive(true);
         obj.transform.position = new Vector3(Xpos_kletka[place], Ypos_kletka[place], 185);
         obj.GetComponent<SpriteRenderer>().sprite = mas_sprite[Buf_Index[place]];

@@ -102,16 +102,16 @@ public class sc01_help_class: MonoBehaviour
                     firstStepinRow = string.Empty;
                     secondStepinRow = string.Empty;
 
-                    gObj = Instantiate(help_stroka_1) as GameObject;
+                    gObj = Instantiate(help_stroka_1);
                     // The template component is removed at once rather than at frame end, so the
                     // clone does not carry it when it is activated on the next line.
                     DestroyImmediate(gObj.GetComponent<text_template_mg_help_class>());
                     gObj.gameObject.SetActive(true);
 
-                    TextMesh textMesNewRow = gObj.GetComponent<TextMesh>() as TextMesh;
+                    TextMesh textMesNewRow = gObj.GetComponent<TextMesh>();
                     textMesNewRow.text = string.Empty;
 
-                    MeshRenderer tps = gObj.GetComponent<MeshRenderer>() as MeshRenderer;
+                    MeshRenderer tps = gObj.GetComponent<MeshRenderer>();
 
                     List_help_stroka_1.Add(gObj);
                     pos_v3 = base.gameObject.transform.position;
@@ -192,14 +192,14 @@ public class sc01_help_class: MonoBehaviour
                     firstStepinRow = string.Empty;
                     secondStepinRow = string.Empty;
 
-                    gObj = Instantiate(help_stroka_2) as GameObject;
+                    gObj = Instantiate(help_stroka_2);
                     DestroyImmediate(gObj.GetComponent<text_template_mg_help_class>());
                     gObj.gameObject.SetActive(true);
 
-                    TextMesh textMesNewRow = gObj.GetComponent<TextMesh>() as TextMesh;
+                    TextMesh textMesNewRow = gObj.GetComponent<TextMesh>();
                     textMesNewRow.text = string.Empty;
 
-                    MeshRenderer tps = gObj.GetComponent<MeshRenderer>() as MeshRenderer;
+                    MeshRenderer tps = gObj.GetComponent<MeshRenderer>();
 
                     List_help_stroka_2.Add(gObj);
                     pos_v3 = base.gameObject.transform.position;
@@ -258,14 +258,14 @@ public class sc01_help_class: MonoBehaviour
                     firstStepinRow = string.Empty;
                     secondStepinRow = string.Empty;
 
-                    gObj = Instantiate(help_stroka_3) as GameObject;
+                    gObj = Instantiate(help_stroka_3);
                     DestroyImmediate(gObj.GetComponent<text_template_mg_help_class>());
                     gObj.gameObject.SetActive(true);
 
-                    TextMesh textMesNewRow = gObj.GetComponent<TextMesh>() as TextMesh;
+                    TextMesh textMesNewRow = gObj.GetComponent<TextMesh>();
                     textMesNewRow.text = string.Empty;
 
-                    MeshRenderer tps = gObj.GetComponent<MeshRenderer>() as MeshRenderer;
+                    MeshRenderer tps = gObj.GetComponent<MeshRenderer>();
 
                     List_help_stroka_3.Add(gObj);
                     pos_v3 = base.gameObject.transform.position;
@@ -324,14 +324,14 @@ public class sc01_help_class: MonoBehaviour
                     firstStepinRow = string.Empty;
                     secondStepinRow = string.Empty;
 
-                    gObj = Instantiate(help_stroka_4) as GameObject;
+                    gObj = Instantiate(help_stroka_4);
                     DestroyImmediate(gObj.GetComponent<text_template_mg_help_class>());
                     gObj.gameObject.SetActive(true);
 
-                    TextMesh textMesNewRow = gObj.GetComponent<TextMesh>() as TextMesh;
+                    TextMesh textMesNewRow = gObj.GetComponent<TextMesh>();
                     textMesNewRow.text = string.Empty;
 
-                    MeshRenderer tps = gObj.GetComponent<MeshRenderer>() as MeshRenderer;
+                    MeshRenderer tps = gObj.GetComponent<MeshRenderer>();
 
                     List_help_stroka_4.Add(gObj);
                     pos_v3 = base.gameObject.transform.position;
@@ -390,14 +390,14 @@ public class sc01_help_class: MonoBehaviour
                     firstStepinRow = string.Empty;
                     secondStepinRow = string.Empty;
 
-                    gObj = Instantiate(help_stroka_5) as GameObject;
+                    gObj = Instantiate(help_stroka_5);
                     DestroyImmediate(gObj.GetComponent<text_template_mg_help_class>());
                     gObj.gameObject.SetActive(true);
 
-                    TextMesh textMesNewRow = gObj.GetComponent<TextMesh>() as TextMesh;
+                    TextMesh textMesNewRow = gObj.GetComponent<TextMesh>();
                     textMesNewRow.text = string.Empty;
 
-                    MeshRenderer tps = gObj.GetComponent<MeshRenderer>() as MeshRenderer;
+                    MeshRenderer tps = gObj.GetComponent<MeshRenderer>();
 
                     List_help_stroka_5.Add(gObj);
                     pos_v3 = base.gameObject.transform.position;
