@@ -75,7 +75,7 @@ public class sc01_help_class: MonoBehaviour
         List_help_stroka_3 = new List<GameObject>();
         List_help_stroka_4 = new List<GameObject>();
         List_help_stroka_5 = new List<GameObject>();
-        spRendFrame = base.gameObject.GetComponent<SpriteRenderer>();
+        spRendFrame = gameObject.GetComponent<SpriteRenderer>();
         // This is a static field, so this value is shared by every instance and replaces the
         // initial 6.534 once any panel is built.
         maxSizeHelpTextMg = 6.234f;
@@ -106,7 +106,7 @@ public class sc01_help_class: MonoBehaviour
                     // The template component is removed at once rather than at frame end, so the
                     // clone does not carry it when it is activated on the next line.
                     DestroyImmediate(gObj.GetComponent<text_template_mg_help_class>());
-                    gObj.gameObject.SetActive(true);
+                    gObj.SetActive(true);
 
                     TextMesh textMesNewRow = gObj.GetComponent<TextMesh>();
                     textMesNewRow.text = string.Empty;
@@ -114,7 +114,7 @@ public class sc01_help_class: MonoBehaviour
                     MeshRenderer tps = gObj.GetComponent<MeshRenderer>();
 
                     List_help_stroka_1.Add(gObj);
-                    pos_v3 = base.gameObject.transform.position;
+                    pos_v3 = gameObject.transform.position;
                     pos_v3.x += 0.7f;
                     // Rows go down 0.24 units each from the paragraph's top offset. Row 0 of this
                     // paragraph sits at +2.69 and row 2 at 2.69 - 0.48 = 2.21. Each paragraph has
@@ -127,7 +127,7 @@ public class sc01_help_class: MonoBehaviour
                     gObj.transform.position = pos_v3;
                     // The row is parented to the panel, so hiding or moving the panel also affects
                     // the rows.
-                    gObj.transform.parent = base.gameObject.transform;
+                    gObj.transform.parent = gameObject.transform;
 
                     // The row restarts at word j, the first word not yet placed. j moves forward
                     // only when a word is accepted, so the word that overflowed the previous row
@@ -194,7 +194,7 @@ public class sc01_help_class: MonoBehaviour
 
                     gObj = Instantiate(help_stroka_2);
                     DestroyImmediate(gObj.GetComponent<text_template_mg_help_class>());
-                    gObj.gameObject.SetActive(true);
+                    gObj.SetActive(true);
 
                     TextMesh textMesNewRow = gObj.GetComponent<TextMesh>();
                     textMesNewRow.text = string.Empty;
@@ -202,12 +202,12 @@ public class sc01_help_class: MonoBehaviour
                     MeshRenderer tps = gObj.GetComponent<MeshRenderer>();
 
                     List_help_stroka_2.Add(gObj);
-                    pos_v3 = base.gameObject.transform.position;
+                    pos_v3 = gameObject.transform.position;
                     pos_v3.x += 0.7f;
                     pos_v3.y += 0.91f - (0.24f) * i;
                     pos_v3.z -= 1;
                     gObj.transform.position = pos_v3;
-                    gObj.transform.parent = base.gameObject.transform;
+                    gObj.transform.parent = gameObject.transform;
 
                     for (k = j; k < bufWords.Length; k++)
                     {
@@ -260,7 +260,7 @@ public class sc01_help_class: MonoBehaviour
 
                     gObj = Instantiate(help_stroka_3);
                     DestroyImmediate(gObj.GetComponent<text_template_mg_help_class>());
-                    gObj.gameObject.SetActive(true);
+                    gObj.SetActive(true);
 
                     TextMesh textMesNewRow = gObj.GetComponent<TextMesh>();
                     textMesNewRow.text = string.Empty;
@@ -268,12 +268,12 @@ public class sc01_help_class: MonoBehaviour
                     MeshRenderer tps = gObj.GetComponent<MeshRenderer>();
 
                     List_help_stroka_3.Add(gObj);
-                    pos_v3 = base.gameObject.transform.position;
+                    pos_v3 = gameObject.transform.position;
                     pos_v3.x += 0.7f;
                     pos_v3.y += -0.13f - (0.24f) * i;
                     pos_v3.z -= 1;
                     gObj.transform.position = pos_v3;
-                    gObj.transform.parent = base.gameObject.transform;
+                    gObj.transform.parent = gameObject.transform;
 
                     for (k = j; k < bufWords.Length; k++)
                     {
@@ -326,7 +326,7 @@ public class sc01_help_class: MonoBehaviour
 
                     gObj = Instantiate(help_stroka_4);
                     DestroyImmediate(gObj.GetComponent<text_template_mg_help_class>());
-                    gObj.gameObject.SetActive(true);
+                    gObj.SetActive(true);
 
                     TextMesh textMesNewRow = gObj.GetComponent<TextMesh>();
                     textMesNewRow.text = string.Empty;
@@ -334,12 +334,12 @@ public class sc01_help_class: MonoBehaviour
                     MeshRenderer tps = gObj.GetComponent<MeshRenderer>();
 
                     List_help_stroka_4.Add(gObj);
-                    pos_v3 = base.gameObject.transform.position;
+                    pos_v3 = gameObject.transform.position;
                     pos_v3.x += 0.7f;
                     pos_v3.y += -1.07f - (0.24f) * i;
                     pos_v3.z -= 1;
                     gObj.transform.position = pos_v3;
-                    gObj.transform.parent = base.gameObject.transform;
+                    gObj.transform.parent = gameObject.transform;
 
                     for (k = j; k < bufWords.Length; k++)
                     {
@@ -392,7 +392,7 @@ public class sc01_help_class: MonoBehaviour
 
                     gObj = Instantiate(help_stroka_5);
                     DestroyImmediate(gObj.GetComponent<text_template_mg_help_class>());
-                    gObj.gameObject.SetActive(true);
+                    gObj.SetActive(true);
 
                     TextMesh textMesNewRow = gObj.GetComponent<TextMesh>();
                     textMesNewRow.text = string.Empty;
@@ -400,12 +400,12 @@ public class sc01_help_class: MonoBehaviour
                     MeshRenderer tps = gObj.GetComponent<MeshRenderer>();
 
                     List_help_stroka_5.Add(gObj);
-                    pos_v3 = base.gameObject.transform.position;
+                    pos_v3 = gameObject.transform.position;
                     pos_v3.x += 0.7f;
                     pos_v3.y += -2.13f - (0.24f) * i;
                     pos_v3.z -= 1;
                     gObj.transform.position = pos_v3;
-                    gObj.transform.parent = base.gameObject.transform;
+                    gObj.transform.parent = gameObject.transform;
 
                     for (k = j; k < bufWords.Length; k++)
                     {
@@ -474,7 +474,7 @@ public class sc01_help_class: MonoBehaviour
             i.SetActive(false);
         }
 
-        base.gameObject.SetActive(false);
+        gameObject.SetActive(false);
         // блокировка снимается после этого клика, чтобы он не сыграл ход
         Invoke("unlock", 0.1f);
     }
