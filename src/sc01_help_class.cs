@@ -111,7 +111,7 @@ public class sc01_help_class: MonoBehaviour
                     TextMesh textMesNewRow = gObj.GetComponent<TextMesh>();
                     textMesNewRow.text = string.Empty;
 
-                    MeshRenderer tps = gObj.GetComponent<MeshRenderer>();
+                    MeshRenderer meshRendNewRow = gObj.GetComponent<MeshRenderer>();
 
                     List_help_stroka_1.Add(gObj);
                     pos_v3 = gameObject.transform.position;
@@ -154,7 +154,7 @@ public class sc01_help_class: MonoBehaviour
                         // and always as the first word of a row, so a word wider than the row gets
                         // a row of its own. secondStepinRow keeps the last text that fit, so it can
                         // be restored when the next word overflows.
-                        if (tps.bounds.size.x < maxSizeHelpTextMg || string.IsNullOrEmpty(secondStepinRow))
+                        if (meshRendNewRow.bounds.size.x < maxSizeHelpTextMg || string.IsNullOrEmpty(secondStepinRow))
                         {
                             j++;
                             secondStepinRow = firstStepinRow;
@@ -199,7 +199,7 @@ public class sc01_help_class: MonoBehaviour
                     TextMesh textMesNewRow = gObj.GetComponent<TextMesh>();
                     textMesNewRow.text = string.Empty;
 
-                    MeshRenderer tps = gObj.GetComponent<MeshRenderer>();
+                    MeshRenderer meshRendNewRow = gObj.GetComponent<MeshRenderer>();
 
                     List_help_stroka_2.Add(gObj);
                     pos_v3 = gameObject.transform.position;
@@ -222,7 +222,7 @@ public class sc01_help_class: MonoBehaviour
 
                         textMesNewRow.text = firstStepinRow;
 
-                        if (tps.bounds.size.x < maxSizeHelpTextMg || string.IsNullOrEmpty(secondStepinRow))
+                        if (meshRendNewRow.bounds.size.x < maxSizeHelpTextMg || string.IsNullOrEmpty(secondStepinRow))
                         {
                             j++;
                             secondStepinRow = firstStepinRow;
@@ -265,7 +265,7 @@ public class sc01_help_class: MonoBehaviour
                     TextMesh textMesNewRow = gObj.GetComponent<TextMesh>();
                     textMesNewRow.text = string.Empty;
 
-                    MeshRenderer tps = gObj.GetComponent<MeshRenderer>();
+                    MeshRenderer meshRendNewRow = gObj.GetComponent<MeshRenderer>();
 
                     List_help_stroka_3.Add(gObj);
                     pos_v3 = gameObject.transform.position;
@@ -288,7 +288,7 @@ public class sc01_help_class: MonoBehaviour
 
                         textMesNewRow.text = firstStepinRow;
 
-                        if (tps.bounds.size.x < maxSizeHelpTextMg || string.IsNullOrEmpty(secondStepinRow))
+                        if (meshRendNewRow.bounds.size.x < maxSizeHelpTextMg || string.IsNullOrEmpty(secondStepinRow))
                         {
                             j++;
                             secondStepinRow = firstStepinRow;
@@ -331,7 +331,7 @@ public class sc01_help_class: MonoBehaviour
                     TextMesh textMesNewRow = gObj.GetComponent<TextMesh>();
                     textMesNewRow.text = string.Empty;
 
-                    MeshRenderer tps = gObj.GetComponent<MeshRenderer>();
+                    MeshRenderer meshRendNewRow = gObj.GetComponent<MeshRenderer>();
 
                     List_help_stroka_4.Add(gObj);
                     pos_v3 = gameObject.transform.position;
@@ -354,7 +354,7 @@ public class sc01_help_class: MonoBehaviour
 
                         textMesNewRow.text = firstStepinRow;
 
-                        if (tps.bounds.size.x < maxSizeHelpTextMg || string.IsNullOrEmpty(secondStepinRow))
+                        if (meshRendNewRow.bounds.size.x < maxSizeHelpTextMg || string.IsNullOrEmpty(secondStepinRow))
                         {
                             j++;
                             secondStepinRow = firstStepinRow;
@@ -397,7 +397,7 @@ public class sc01_help_class: MonoBehaviour
                     TextMesh textMesNewRow = gObj.GetComponent<TextMesh>();
                     textMesNewRow.text = string.Empty;
 
-                    MeshRenderer tps = gObj.GetComponent<MeshRenderer>();
+                    MeshRenderer meshRendNewRow = gObj.GetComponent<MeshRenderer>();
 
                     List_help_stroka_5.Add(gObj);
                     pos_v3 = gameObject.transform.position;
@@ -420,7 +420,7 @@ public class sc01_help_class: MonoBehaviour
 
                         textMesNewRow.text = firstStepinRow;
 
-                        if (tps.bounds.size.x < maxSizeHelpTextMg || string.IsNullOrEmpty(secondStepinRow))
+                        if (meshRendNewRow.bounds.size.x < maxSizeHelpTextMg || string.IsNullOrEmpty(secondStepinRow))
                         {
                             j++;
                             secondStepinRow = firstStepinRow;
