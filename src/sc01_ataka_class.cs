@@ -22,8 +22,6 @@ public GameObject obj_control_particle;
  public GameObject vzryv_ver_temp; // вертикальная молния
  public GameObject svet_temp; // темплейт для светящихся шаров.
  public GameObject strelka_arbalet_temp; // стрелка, т.е. летящий дротик
- private float x1, x2, x3, x4, y1, y2, y3, y4;
- private float x5, x6, x7, x8, y5, y6, y7, y8;
  private int[] Buf_ident_arbalet;
  private int num_ident_arbalet;
 
@@ -168,7 +166,6 @@ public GameObject obj_control_particle;
   int modul, chastnoe;
   while (flag==0) {
    modul= vnum % Pcntr.max_x + 1;
-   chastnoe=(vnum+1) / Pcntr.max_x;
    // The ray stops when the next cell's column reaches local_max_x, so that boundary column itself
    // is never added. The same rule holds for local_min_x, local_max_y and local_min_y in the other
    // rays.
@@ -185,12 +182,10 @@ public GameObject obj_control_particle;
    num_move_arbalet++;
    // The bolt's end point is pushed Sdvig past the last cell along the ray, so it flies beyond the
    // final piece it hits.
-   x5= Pcntr.Xpos_kletka[vnum] + Pcntr.Sdvig;
-   y5= Pcntr.Ypos_kletka[vnum];
    GameObject arbalet1 = Instantiate(strelka_arbalet_temp);
    arbalet1.transform.rotation=Quaternion.Euler(0, 0, -90);
    arbalet1.GetComponent<sc01_strelka_class>().pos_begin = new Vector3(v1, v2, arbalet1.transform.position.z);
-   arbalet1.GetComponent<sc01_strelka_class>().pos_end = new Vector3(x5, y5, arbalet1.transform.position.z);
+   arbalet1.GetComponent<sc01_strelka_class>().pos_end = new Vector3(Pcntr.Xpos_kletka[vnum] + Pcntr.Sdvig, Pcntr.Ypos_kletka[vnum], arbalet1.transform.position.z);
    arbalet1.GetComponent<sc01_strelka_class>().start_move();
    }
    }
@@ -200,7 +195,6 @@ public GameObject obj_control_particle;
   num_flag=1;
   while (flag==0) {
    modul= vnum % Pcntr.max_x - 1;
-   chastnoe=(vnum-1) / Pcntr.max_x;
    if (modul> Pcntr.local_min_x) {
     vnum=vnum-1;
     Buf_ident_arbalet[num_ident_arbalet]=vnum;
@@ -213,12 +207,10 @@ public GameObject obj_control_particle;
     flag=1;
    if (num_flag==0) {
    num_move_arbalet++;
-   x6= Pcntr.Xpos_kletka[vnum] - Pcntr.Sdvig;
-   y6= Pcntr.Ypos_kletka[vnum];
    GameObject arbalet2 = Instantiate(strelka_arbalet_temp);
    arbalet2.transform.rotation=Quaternion.Euler(0, 0, 90);
    arbalet2.GetComponent<sc01_strelka_class>().pos_begin = new Vector3(v1, v2, arbalet2.transform.position.z);
-   arbalet2.GetComponent<sc01_strelka_class>().pos_end = new Vector3(x6, y6, arbalet2.transform.position.z);
+   arbalet2.GetComponent<sc01_strelka_class>().pos_end = new Vector3(Pcntr.Xpos_kletka[vnum] - Pcntr.Sdvig, Pcntr.Ypos_kletka[vnum], arbalet2.transform.position.z);
    arbalet2.GetComponent<sc01_strelka_class>().start_move();
    }
    }
@@ -227,7 +219,6 @@ public GameObject obj_control_particle;
   vnum=number;
   num_flag=1;
   while (flag==0) {
-   modul= (vnum+Pcntr.max_x) % Pcntr.max_x;
    chastnoe=(vnum+Pcntr.max_x) / Pcntr.max_x;
    if (chastnoe< Pcntr.local_max_y) {
     vnum=vnum+Pcntr.max_x;
@@ -241,12 +232,10 @@ public GameObject obj_control_particle;
      flag=1;
    if (num_flag==0) {
    num_move_arbalet++;
-   x7= Pcntr.Xpos_kletka[vnum] ;
-   y7= Pcntr.Ypos_kletka[vnum] - Pcntr.Sdvig;
    GameObject arbalet3 = Instantiate(strelka_arbalet_temp);
    arbalet3.transform.rotation=Quaternion.Euler(0, 0, 180);
    arbalet3.GetComponent<sc01_strelka_class>().pos_begin = new Vector3(v1, v2, arbalet3.transform.position.z);
-   arbalet3.GetComponent<sc01_strelka_class>().pos_end = new Vector3(x7, y7, arbalet3.transform.position.z);
+   arbalet3.GetComponent<sc01_strelka_class>().pos_end = new Vector3(Pcntr.Xpos_kletka[vnum], Pcntr.Ypos_kletka[vnum] - Pcntr.Sdvig, arbalet3.transform.position.z);
    arbalet3.GetComponent<sc01_strelka_class>().start_move();
    }
    }
@@ -255,7 +244,6 @@ public GameObject obj_control_particle;
   vnum=number;
   num_flag=1;
   while (flag==0) {
-   modul= (vnum-Pcntr.max_x) % Pcntr.max_x;
    chastnoe=(vnum-Pcntr.max_x) / Pcntr.max_x;
    if (chastnoe> Pcntr.local_min_y) {
     vnum=vnum-Pcntr.max_x;
@@ -268,12 +256,10 @@ public GameObject obj_control_particle;
     flag=1;
    if (num_flag==0) {
    num_move_arbalet++;
-   x8= Pcntr.Xpos_kletka[vnum] ;
-   y8= Pcntr.Ypos_kletka[vnum] + Pcntr.Sdvig;
    GameObject arbalet4 = Instantiate(strelka_arbalet_temp);
    arbalet4.transform.rotation=Quaternion.Euler(0, 0, 0);
    arbalet4.GetComponent<sc01_strelka_class>().pos_begin = new Vector3(v1, v2, arbalet4.transform.position.z);
-   arbalet4.GetComponent<sc01_strelka_class>().pos_end = new Vector3(x8, y8, arbalet4.transform.position.z);
+   arbalet4.GetComponent<sc01_strelka_class>().pos_end = new Vector3(Pcntr.Xpos_kletka[vnum], Pcntr.Ypos_kletka[vnum] + Pcntr.Sdvig, arbalet4.transform.position.z);
    arbalet4.GetComponent<sc01_strelka_class>().start_move();
    }
    }
@@ -295,12 +281,10 @@ public GameObject obj_control_particle;
     flag=1;
    if (num_flag==0) {
    num_move_arbalet++;
-   x1= Pcntr.Xpos_kletka[vnum] - Pcntr.Sdvig;
-   y1= Pcntr.Ypos_kletka[vnum] + Pcntr.Sdvig;
    GameObject arbalet5 = Instantiate(strelka_arbalet_temp);
    arbalet5.transform.rotation=Quaternion.Euler(0, 0, 45);
    arbalet5.GetComponent<sc01_strelka_class>().pos_begin = new Vector3(v1, v2, arbalet5.transform.position.z);
-   arbalet5.GetComponent<sc01_strelka_class>().pos_end = new Vector3(x1, y1, arbalet5.transform.position.z);
+   arbalet5.GetComponent<sc01_strelka_class>().pos_end = new Vector3(Pcntr.Xpos_kletka[vnum] - Pcntr.Sdvig, Pcntr.Ypos_kletka[vnum] + Pcntr.Sdvig, arbalet5.transform.position.z);
    arbalet5.GetComponent<sc01_strelka_class>().start_move();
    }
    }
@@ -321,12 +305,10 @@ public GameObject obj_control_particle;
     flag=1;
    if (num_flag==0) {
    num_move_arbalet++;
-   x2= Pcntr.Xpos_kletka[vnum] + Pcntr.Sdvig;
-   y2= Pcntr.Ypos_kletka[vnum] + Pcntr.Sdvig;
    GameObject arbalet6 = Instantiate(strelka_arbalet_temp);
    arbalet6.transform.rotation=Quaternion.Euler(0, 0, -45);
    arbalet6.GetComponent<sc01_strelka_class>().pos_begin = new Vector3(v1, v2, arbalet6.transform.position.z);
-   arbalet6.GetComponent<sc01_strelka_class>().pos_end = new Vector3(x2, y2, arbalet6.transform.position.z);
+   arbalet6.GetComponent<sc01_strelka_class>().pos_end = new Vector3(Pcntr.Xpos_kletka[vnum] + Pcntr.Sdvig, Pcntr.Ypos_kletka[vnum] + Pcntr.Sdvig, arbalet6.transform.position.z);
    arbalet6.GetComponent<sc01_strelka_class>().start_move();
    }
    }
@@ -347,12 +329,10 @@ public GameObject obj_control_particle;
     flag=1;
    if (num_flag==0) {
    num_move_arbalet++;
-   x3= Pcntr.Xpos_kletka[vnum] + Pcntr.Sdvig;
-   y3= Pcntr.Ypos_kletka[vnum] - Pcntr.Sdvig;
    GameObject arbalet7 = Instantiate(strelka_arbalet_temp);
    arbalet7.transform.rotation=Quaternion.Euler(0, 0, -135);
    arbalet7.GetComponent<sc01_strelka_class>().pos_begin = new Vector3(v1, v2, arbalet7.transform.position.z);
-   arbalet7.GetComponent<sc01_strelka_class>().pos_end = new Vector3(x3, y3, arbalet7.transform.position.z);
+   arbalet7.GetComponent<sc01_strelka_class>().pos_end = new Vector3(Pcntr.Xpos_kletka[vnum] + Pcntr.Sdvig, Pcntr.Ypos_kletka[vnum] - Pcntr.Sdvig, arbalet7.transform.position.z);
    arbalet7.GetComponent<sc01_strelka_class>().start_move();
    }
    }
@@ -373,12 +353,10 @@ public GameObject obj_control_particle;
     flag=1;
    if (num_flag==0) {
    num_move_arbalet++;
-   x4= Pcntr.Xpos_kletka[vnum] - Pcntr.Sdvig;
-   y4= Pcntr.Ypos_kletka[vnum] - Pcntr.Sdvig;
    GameObject arbalet8 = Instantiate(strelka_arbalet_temp);
    arbalet8.transform.rotation=Quaternion.Euler(0, 0, 135);
    arbalet8.GetComponent<sc01_strelka_class>().pos_begin = new Vector3(v1, v2, arbalet8.transform.position.z);
-   arbalet8.GetComponent<sc01_strelka_class>().pos_end = new Vector3(x4, y4, arbalet8.transform.position.z);
+   arbalet8.GetComponent<sc01_strelka_class>().pos_end = new Vector3(Pcntr.Xpos_kletka[vnum] - Pcntr.Sdvig, Pcntr.Ypos_kletka[vnum] - Pcntr.Sdvig, arbalet8.transform.position.z);
    arbalet8.GetComponent<sc01_strelka_class>().start_move();
    }
    }
@@ -1810,10 +1788,8 @@ public GameObject obj_control_particle;
   num_svet=0;
   for (int j=0; j<=Pcntr.num_ident-1; j++)
   {
-   float svetx=0.0f;
-   float svety=0.0f;
    GameObject instBeam = Instantiate(svet_temp);
-   instBeam.transform.position=new Vector3(svetx, svety, 180.0f);
+   instBeam.transform.position=new Vector3(0.0f, 0.0f, 180.0f);
    instBeam.SetActive(true);
    instBeam.GetComponent<sc01_svet_class>().pos_begin=instBeam.transform.position;
    instBeam.GetComponent<sc01_svet_class>().pos_end=new Vector3(Pcntr.Xpos_kletka[Pcntr.Buf_ident[j]], Pcntr.Ypos_kletka[Pcntr.Buf_ident[j]], 180.0f);
