@@ -1305,8 +1305,7 @@ public GameObject ObjControl;
             {
                 // koeff runs from 0 at start_move to 1 when move_time has passed, so the piece
                 // moves linearly at a constant 8 units per second whatever the distance.
-                pos_current_v3 = Vector3.Lerp(pos_begin, pos_end, koeff);
-                gameObject.transform.position = pos_current_v3;
+                gameObject.transform.position = Vector3.Lerp(pos_begin, pos_end, koeff);
             }
             else
             {

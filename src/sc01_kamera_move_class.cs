@@ -21,7 +21,6 @@ public class sc01_kamera_move_class : MonoBehaviour {
 
     public int f_move;//1 - двигать, 0 - не двигать
     public Vector3 pos_begin, pos_end;
-    Vector3 pos_current_v3;
     float startMoveTime; //переменная для хранения времени момента начала перемещения
     float move_distance; // длина перемещения
     float move_time; //время перемещения
@@ -142,13 +141,11 @@ public class sc01_kamera_move_class : MonoBehaviour {
 
             if (koeff < 1.0f)
             {
-                pos_current_v3 = Vector3.Lerp(pos_begin, pos_end, koeff);
-                this.gameObject.transform.localPosition = pos_current_v3;
+                this.gameObject.transform.localPosition = Vector3.Lerp(pos_begin, pos_end, koeff);
 
                 for (int i = 0; i < moving_obj; i++)
                 {
-                    pos_current_v3 = Vector3.Lerp(pos_begin_obj[i], pos_end_obj[i], koeff);
-                    mas_move_obj[i].transform.localPosition = pos_current_v3;
+                    mas_move_obj[i].transform.localPosition = Vector3.Lerp(pos_begin_obj[i], pos_end_obj[i], koeff);
                 }
             }
             else
@@ -157,36 +154,30 @@ public class sc01_kamera_move_class : MonoBehaviour {
                 // positions before clearing f_move and calling the next step for its index.
                 if (Pcntr.kamera_move_index == 1)
                 {
-                    pos_current_v3 = pos_end;
-                    this.gameObject.transform.localPosition = pos_current_v3;
+                    this.gameObject.transform.localPosition = pos_end;
                     for (int i = 0; i < moving_obj; i++)
                     {
-                        pos_current_v3 = pos_end_obj[i];
-                        mas_move_obj[i].transform.localPosition = pos_current_v3;
+                        mas_move_obj[i].transform.localPosition = pos_end_obj[i];
                     }
                     f_move = 0;
                     Pcntr.sc01_kamera_move_down();
                 }
                 else if (Pcntr.kamera_move_index == 2)
                 {
-                    pos_current_v3 = pos_end;
-                    this.gameObject.transform.localPosition = pos_current_v3;
+                    this.gameObject.transform.localPosition = pos_end;
                     for (int i = 0; i < moving_obj; i++)
                     {
-                        pos_current_v3 = pos_end_obj[i];
-                        mas_move_obj[i].transform.localPosition = pos_current_v3;
+                        mas_move_obj[i].transform.localPosition = pos_end_obj[i];
                     }
                     f_move = 0;
                     Pcntr.sc01_kamera_move_up();
                 }
                 else
                 {
-                    pos_current_v3 = pos_end;
-                    this.gameObject.transform.localPosition = pos_current_v3;
+                    this.gameObject.transform.localPosition = pos_end;
                     for (int i = 0; i < moving_obj; i++)
                     {
-                        pos_current_v3 = pos_end_obj[i];
-                        mas_move_obj[i].transform.localPosition = pos_current_v3;
+                        mas_move_obj[i].transform.localPosition = pos_end_obj[i];
                     }
                     f_move = 0;
 
