@@ -92,7 +92,7 @@ public class sc01_control_class : MonoBehaviour
     {
         Pinit.sc01_new_level();
 
-        max_x = 17 * num_screens_x;
+        max_x = screen_size_x * num_screens_x;
         total = max_index + 1;
         // первый экран по центру начала координат
         for (int i = 0; i < max_kletok; i++)
