@@ -128,7 +128,7 @@ public GameObject obj_control_particle;
   Pcntr.Buf_ident[Pcntr.num_ident]=Pcntr.Index_Place;
                               Pcntr.num_ident++;
   int a;
-  int flag= Pcntr.Index_Place % Pcntr.max_x;
+  int num_hor= Pcntr.Index_Place % Pcntr.max_x;
   int num_ver= Pcntr.Index_Place / Pcntr.max_x;
   // Adds the whole row through the attacking cell, screen_size_x columns starting at local_min_x.
   // Unlike the bombs, it does not check Buf_MoveState, so moving pieces and walls in the line are
@@ -142,7 +142,7 @@ public GameObject obj_control_particle;
   }
   // Adds the whole column from row local_min_y to local_max_y inclusive, stepping by max_x. The
   // attacking cell is skipped in both loops, so it appears only once.
-  for (a=Pcntr.local_min_y*Pcntr.max_x+flag; a<=Pcntr.local_max_y*Pcntr.max_x+flag; a=a+Pcntr.max_x) {
+  for (a=Pcntr.local_min_y*Pcntr.max_x+num_hor; a<=Pcntr.local_max_y*Pcntr.max_x+num_hor; a=a+Pcntr.max_x) {
    if (a!=Pcntr.Index_Place) {
     Pcntr.Buf_ident[Pcntr.num_ident]=a;
     Pcntr.num_ident+=1;
