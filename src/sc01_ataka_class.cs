@@ -1367,31 +1367,31 @@ public GameObject obj_control_particle;
 // динамит
  private void find_dinamit() {
  
-  int flag=0;
-  int flag2=0;
+  int est_sunduk=0;
+  int est_korobka=0;
   //найти динамит в коллекции уничтоженного и взорвать ящики по нему
   int number=10000; // временный аргумент - место сундука
   int j, k, m;
-  flag2=0;
-  flag=0;
+  est_korobka=0;
+  est_sunduk=0;
   m=0;
   // Scans the list as collected by the caller, before any additions. When several 67 cells are
   // present, only the last one found becomes the blast centre.
   for (; m<=Pcntr.num_ident-1; m++)
   {
-   if (Pcntr.Buf_Index[Pcntr.Buf_ident[m]]==71) flag2=1;
+   if (Pcntr.Buf_Index[Pcntr.Buf_ident[m]]==71) est_korobka=1;
    if (Pcntr.Buf_Index[Pcntr.Buf_ident[m]]==67) {
-    flag=2;
+    est_sunduk=2;
     number=Pcntr.Buf_ident[m];
    }
   }
-  if (flag2==1) {
+  if (est_korobka==1) {
   for (k=Pcntr.local_min_y; k<=Pcntr.local_max_y; k++) {
     for (j=Pcntr.local_min_x; j<=Pcntr.local_max_x; j++) {
     m=k*Pcntr.max_x + j;
       if(Pcntr.Buf_Index[m]==72) {
-       // This reassignment has no effect, since flag2 is not read again after this branch.
-       flag2=1;
+       // This reassignment has no effect, since est_korobka is not read again after this branch.
+       est_korobka=1;
        if(Pcntr.Buf_MoveState[m]==0) {
      
         sc01_est_v_massive(m);
@@ -1445,7 +1445,7 @@ public GameObject obj_control_particle;
   
   // Block 67 is triggered even if the attacking piece was an ordinary bomb. The nuclear sound and
   // distortion play on the 67 cell in addition to the caller's own effect.
-  if (flag==2) {
+  if (est_sunduk==2) {
   ManagerSound.PlaySound("bomba_nuclear");
   obj_control_particle.GetComponent<control_destroy_particle_class>().ActivateNuclearBombDistortion(new Vector3(Pcntr.Xpos_kletka[number], Pcntr.Ypos_kletka[number], 181.0f));
 
