@@ -432,7 +432,7 @@ public static class ManagerShop
 								bufCheckSprRender.sprite = Sp_Galochka;
 								bufImgObj.transform.localScale = koef_menu_scale_v3 * 0.7f;	
 
-								Vector3 new_pos = default(Vector3);
+								Vector3 new_pos = Vector3.zero;
 								new_pos.z = bufPos.z - 1;
 							
 								Vector3 check_size_v3 = bufCheckSprRender.bounds.size;			
